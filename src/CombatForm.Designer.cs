@@ -7,7 +7,6 @@ namespace SWSE_GM_Util
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.Windows.Forms.ListViewItem listViewItem1 = new System.Windows.Forms.ListViewItem("");
             this.listViewCharacters = new System.Windows.Forms.ListView();
             this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
             this.columnHeader2 = new System.Windows.Forms.ColumnHeader();
@@ -117,8 +116,6 @@ namespace SWSE_GM_Util
             this.listViewCharacters.Dock = System.Windows.Forms.DockStyle.Fill;
             this.listViewCharacters.FullRowSelect = true;
             this.listViewCharacters.HideSelection = false;
-            this.listViewCharacters.Items.AddRange(new System.Windows.Forms.ListViewItem[] {
-            listViewItem1});
             this.listViewCharacters.Location = new System.Drawing.Point(0, 0);
             this.listViewCharacters.Name = "listViewCharacters";
             this.listViewCharacters.Size = new System.Drawing.Size(538, 185);
