@@ -543,7 +543,7 @@ namespace SWSE_GM_Util
         /// <summary>
         /// The template list always exists, even when there is no settings file. Elements are found
         /// at any depth, so the "templates" wrapper written by SaveSettings is not required on
-        /// load. The element name "vihicle" must match what the vehicle XML uses.
+        /// load. The element name "vehicle" is the one Vehicle.ToXML writes.
         /// </summary>
         private void LoadSettings()
         {
@@ -553,7 +553,7 @@ namespace SWSE_GM_Util
                 XDocument xmldoc = XDocument.Load(settingsfile, LoadOptions.PreserveWhitespace);
                 foreach (var c in xmldoc.Descendants("character"))
                     ParticipantTemplates.Add(Participant.Character.FromXML(c, this));
-                foreach (var v in xmldoc.Descendants("vihicle"))
+                foreach (var v in xmldoc.Descendants("vehicle"))
                     ParticipantTemplates.Add(Participant.Vehicle.FromXML(v, this));
             }
             // Every loaded template starts active.

@@ -90,7 +90,7 @@ namespace SWSE_GM_Util.Participant
         }
         /// <summary>
         /// Sets VihicularCombat from the new quality, then lets a pilot override it: with a pilot,
-        /// only the pilot's "Vihicular Combat" trait counts, whatever the quality says.
+        /// only the pilot's "Vehicular Combat" trait counts, whatever the quality says.
         /// </summary>
         internal void ChangeCrewQuality(CrewQuality crewQuality)
         {
@@ -98,7 +98,7 @@ namespace SWSE_GM_Util.Participant
             VihicularCombat = CrewQuality.VH;
             if (CrewExist(CrewRole.Pilot))
             {
-                VihicularCombat = GetCrew(CrewRole.Pilot).Traits.Exists(t => t.Name == "Vihicular Combat");
+                VihicularCombat = GetCrew(CrewRole.Pilot).Traits.Exists(t => t.Name == "Vehicular Combat");
             }
         }
         /// <summary>
