@@ -9,8 +9,6 @@ using SWSE_GM_Util.Size;
 using SWSE_GM_Util.Ability;
 using SWSE_GM_Util.Class;
 using SWSE_GM_Util.Species;
-using SWSE_GM_Util.Feat;
-using SWSE_GM_Util.Traits;
 
 namespace SWSE_GM_Util
 {

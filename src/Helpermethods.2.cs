@@ -28,6 +28,22 @@ namespace SWSE_GM_Util.Ability
 	}
 }
 
+namespace SWSE_GM_Util.Equipment
+{
+	/// <summary>
+	/// Columns of the Ranged sheet that only ranged weapons have; WeaponModel.FromXLS reads the
+	/// others.
+	/// </summary>
+	public enum RangedI
+	{
+		FireRate = 10,
+		Area = 14,
+		Shots = 15,
+		AmmoCost = 16,
+		Accuracy = 17
+	}
+}
+
 namespace SWSE_GM_Util.Participant
 {
 	public enum Availability

@@ -4,6 +4,7 @@ using SWSE_GM_Util.Equipment;
 using SWSE_GM_Util.Skill;
 using SWSE_GM_Util.Species;
 using SWSE_GM_Util.Trait;
+using Sizes = SWSE_GM_Util.Size.Name;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -292,20 +293,20 @@ namespace SWSE_GM_Util.Participant
             {
                 if (trait.Trait.Name == "Walking")
                 {
-                    if (Size.Name >= Sizes.Medium) T += "4 Walking";
-                    else if (Size.Name <= Sizes.Large) T += "8 Walking";
+                    if (Size.Name < Sizes.Medium) T += "4 Walking";
+                    else if (Size.Name >= Sizes.Large) T += "8 Walking";
                     else T += "6 Walking";
                 }
                 if (trait.Trait.Name == "Wheeled")
                 {
-                    if (Size.Name >= Sizes.Medium) T += "6 Wheeled";
-                    else if (Size.Name <= Sizes.Large) T += "10 Wheeled";
+                    if (Size.Name < Sizes.Medium) T += "6 Wheeled";
+                    else if (Size.Name >= Sizes.Large) T += "10 Wheeled";
                     else T += "8 Wheeled";
                 }
                 if (trait.Trait.Name == "Tracked")
                 {
-                    if (Size.Name >= Sizes.Medium) T += "4 Tracked";
-                    else if (Size.Name <= Sizes.Large) T += "8 Tracked";
+                    if (Size.Name < Sizes.Medium) T += "4 Tracked";
+                    else if (Size.Name >= Sizes.Large) T += "8 Tracked";
                     else T += "6 Tracked";
                 }
                 if (trait.Trait.Name == "Hovering")
@@ -360,7 +361,7 @@ namespace SWSE_GM_Util.Participant
                 if (cd.Type == SpeedType.Fly_JP) speedWithSpeedReducedByArmor += " (Jet-Pack)";
             }
             // Heavy armour (-10) on a land speed adds the run limit note, but not for droids.
-            if (cd.Type == SpeedType.Land && chosenarmor.ACP == -10 && !Species.Name.Contains("Droid")) speedWithSpeedReducedByArmor += " (Run x3)";
+            if (cd.Type == SpeedType.Walking && chosenarmor.ACP == -10 && !Species.Name.Contains("Droid")) speedWithSpeedReducedByArmor += " (Run x3)";
             return speedWithSpeedReducedByArmor;
         }
 
@@ -615,7 +616,7 @@ namespace SWSE_GM_Util.Participant
             
             set
             {
-                int newmisc = value - this.FortitudeDefence - this.FortMiscmod;
+                int newmisc = value - this.FortitudeDefence + this.FortMiscmod;
                 if (newmisc != this.FortMiscmod) this.FortMiscmod = newmisc; 
             }
         }
@@ -806,18 +807,17 @@ namespace SWSE_GM_Util.Participant
             return damage.Name;
         }
         /// <summary>
-        /// +2 from the first matching group only. These trait names differ from the Focus and
-        /// Proficiency ones (for example "(rifle)" and "(simple)").
+        /// +2 from the first matching group only.
         /// </summary>
         internal int WeaponDamageFeatBonus(Weapon weapon)
         {
             int sum = 0;
-            if (weapon.WeaponModel.Group == "AM" && Traits.Exists(t => t.Name == "Weapon Specialization (advanced melee)")) sum += 2;
-            else if (weapon.WeaponModel.Group == "H" && Traits.Exists(t => t.Name == "Weapon Specialization (heavy)") ) sum += 2;
+            if (weapon.WeaponModel.Group == "AM" && Traits.Exists(t => t.Name == "Weapon Specialization (advanced melee weapons)")) sum += 2;
+            else if (weapon.WeaponModel.Group == "H" && Traits.Exists(t => t.Name == "Weapon Specialization (heavy weapons)") ) sum += 2;
             else if (weapon.WeaponModel.Group == "L" && Traits.Exists(t => t.Name == "Weapon Specialization (lightsabers)") ) sum += 2;
             else if (weapon.WeaponModel.Group == "P" && Traits.Exists(t => t.Name == "Weapon Specialization (pistols)")) sum += 2;
-            else if (weapon.WeaponModel.Group == "R" && Traits.Exists(t => t.Name == "Weapon Specialization (rifle)")) sum += 2;
-            else if (weapon.WeaponModel.Group == "S" && Traits.Exists(t => t.Name == "Weapon Specialization (simple)")) sum += 2;
+            else if (weapon.WeaponModel.Group == "R" && Traits.Exists(t => t.Name == "Weapon Specialization (rifles)")) sum += 2;
+            else if (weapon.WeaponModel.Group == "S" && Traits.Exists(t => t.Name == "Weapon Specialization (simple weapons)")) sum += 2;
             return sum;
         }
         internal override string WeaponStun(Weapon weapon)

@@ -42,8 +42,8 @@ namespace SWSE_GM_Util.Participant
         {
             try
             {
-                var newtype = (SpeedType) SpeedType.Parse(typeof (SpeedType), Convx2s(xml, "type"), true);
-                var newspeed = Convx2i(xml, "speed");
+                var newtype = (SpeedType) SpeedType.Parse(typeof (SpeedType), Helpermethods.Convx2s(xml, "type"), true);
+                var newspeed = Helpermethods.Convx2i(xml, "speed");
                 return new CharacterSpeed(newtype, newspeed);
             }
             catch

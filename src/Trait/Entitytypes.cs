@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using SWSE_GM_Util.Item;
 using SWSE_GM_Util.Participant;
 using static SWSE_GM_Util.Helpermethods;
 using System;
@@ -92,7 +91,7 @@ namespace SWSE_GM_Util.Trait
         public static Trait FromXLS(DataRow row, string desc, Type type)
         {
             // Expects the row's columns in the order book, page, name.
-            return new Trait(GetString(row, 2), GetString(row, 0), GetInt(row, 1), desc, type);
+            return new Trait(Helpermethods.GetString(row, 2), Helpermethods.GetString(row, 0), Helpermethods.GetInt(row, 1), desc, type);
         }
     }
 
