@@ -58,7 +58,7 @@ namespace SWSE_GM_Util.Class
                 ,2, "Linguist, Weapon Proficiency (pistols), Weapon Proficiency (simple weapons)"
                 ,6,4,5,2,3,1
                 ,"Charisma","Wisdom, Intelligence"),
-                new Class("Scoundrel", 20, 0.75,6,0,2,1,4,"Acrobatics, Deception, Gather Information, Initiative, Knowledge (all skills). Mechanics, Perception, Persuasion, Pilot, Stealth, Use Computer", 
+                new Class("Scoundrel", 20, 0.75,6,0,2,1,4,"Acrobatics, Deception, Gather Information, Initiative, Knowledge (all skills), Mechanics, Perception, Persuasion, Pilot, Stealth, Use Computer", 
                 0.5, "Brigand, Fortune, Malkite Poisoner, Misfortune, Opportunist, Outlaw Tech, Recklessness, Run and Gun, Slicer, Smuggling, Spacer, Yuuzhan Vong Biotech"
                 , 0.5, "Advantageous Attack, Advantageous Cover, Attack Combo (Ranged), Bad Feeling, Bantha Herder, Biotech Specialist, Burst of Speed, " 
                 + "Close Combat Escape, Collateral Damage, Cornered, Crossfire, Cunning Attack, Deadeye, Deceptive Drop, Desperate Gambit, Disabler, Dodge, Droid Hunter, Droidcraft, Duck and Cover, Expert Droid Repair, Fast Surge, Fatal Hit, Fight Through Pain, Fleet-Footed, Force of Personality, Friends in Low Places, Gearhead, Hasty Modification, "
@@ -82,7 +82,7 @@ namespace SWSE_GM_Util.Class
                 ,"Shake It Off, Weapon Proficiency (pistols), Weapon Proficiency (rifles), Weapon Proficiency (simple weapons)"
                 ,5,1,4,2,3,6
                 ,"Dexterity, Intelligence, Wisdom","Strength"),
-                new Class("Soldier", 20, 1.0,10,2,1,0,3,"Climb, Endurance, Initiative, Jump, Knowledge (tactics). Mechanics, Perception, Pilot, Swim, Treat Injury, Use Computer", 
+                new Class("Soldier", 20, 1.0,10,2,1,0,3,"Climb, Endurance, Initiative, Jump, Knowledge (tactics), Mechanics, Perception, Pilot, Swim, Treat Injury, Use Computer", 
                 0.5, "Ambusher, Armor Specialist, Brawler, Brute Squad, Commando, Mercenary, Rocket Jumper, Shockboxer, Squad Leader, Trooper, Weapon Specialist, Veteran"
                 , 0.5, "Accelerated Strike, Advantageous Cover, Angled Throw, Armor Proficiency (heavy), Artillery Shot, Assured Attack, Attack Combo (Fire & Strike), Attack Combo (Melee), Attack Combo (Ranged), Autofire Assault, Autofire Sweep, Bantha Herder, Bantha Rush, Battering Attack, Blaster Barrage, Brink of Death, "
                 + "Burst of Speed, Careful Shot, Charging Fire, Cleave, Collateral Damage, Combat Reflexes, Conditioning, Coordinated Attack, Coordinated Barrage, Critical Strike, Crossfire, Crush, Deadeye, Deadly Sniper, "
