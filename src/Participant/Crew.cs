@@ -37,12 +37,13 @@ namespace SWSE_GM_Util.Participant
         }
 
         /// <summary>
-        /// Names the character only; FromXML links it to a loaded participant of that name.
+        /// Names the character only; FromXML links it to a loaded participant of that name. The
+        /// element is not named "character", which the settings loader searches for at any depth.
         /// </summary>
         internal XElement ToXML()
         {
             return new XElement("crew",
-                new XElement("character", Character.Name),
+                new XElement("name", Character.Name),
                 new XElement("roles", from r in Roles select new XElement("role", (int)r)));
         }
 
@@ -51,7 +52,7 @@ namespace SWSE_GM_Util.Participant
         /// </summary>
         internal static Crew FromXML(XElement xml, List<Participant> participantlist)
         {
-            Character character = participantlist.OfType<Character>().FirstOrDefault(c => c.Name == xml.Convx2s("character"));
+            Character character = participantlist.OfType<Character>().FirstOrDefault(c => c.Name == xml.Convx2s("name"));
             if (character == null) return null;
             return new Crew(character, xml.Descendants("role").Select(r => (CrewRole)((string)r).Convi()).ToList());
         }
