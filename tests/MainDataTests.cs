@@ -5,7 +5,6 @@ using System.Linq;
 using System.Reflection;
 using SWSE_GM_Util.Equipment;
 using SWSE_GM_Util.Participant;
-using SWSE_GM_Util.Trait;
 using Xunit;
 
 namespace SWSE_GM_Util.Tests
