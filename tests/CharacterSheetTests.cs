@@ -1,0 +1,114 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using SWSE_GM_Util.Equipment;
+using SWSE_GM_Util.Participant;
+using Xunit;
+
+namespace SWSE_GM_Util.Tests
+{
+    /// <summary>
+    /// The vision, armour and class dialogs of the character sheet, driven through their own
+    /// controls and handlers.
+    /// </summary>
+    public class VisionArmorClassTests
+    {
+        private static T Get<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static void Click(Form form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void VisionIsChosenAndResetToTheSpeciesVision()
+        {
+            Character c = new Character("Vision", TestData.Main);
+            VisionForm form = new VisionForm(c, TestData.Main);
+            Get<ComboBox>(form, "comboBoxVision").SelectedIndex = (int)Vision.Darkvision;
+            Click(form, "buttonOK_Click");
+            Assert.Equal(Vision.Darkvision, c.Vision);
+
+            // OK without a change keeps the pick.
+            Click(new VisionForm(c, TestData.Main), "buttonOK_Click");
+            Assert.Equal(Vision.Darkvision, c.Vision);
+
+            Click(new VisionForm(c, TestData.Main), "buttonReset_Click");
+            Assert.Equal(c.Species.Vision, c.Vision);
+        }
+
+        [Fact]
+        public void ArmoursAddedWornEditedAndRemoved()
+        {
+            Character c = new Character("Armour", TestData.Main);
+            c.SetAbilityScore(Ability.Name.DEX, 18);
+            ArmorModel light = TestData.Main.ArmorModels.First(a => a.ACP == -2);
+            ArmorModel medium = TestData.Main.ArmorModels.First(a => a.ACP == -5);
+            ArmorsForm form = new ArmorsForm(c, TestData.Main);
+            ComboBox models = Get<ComboBox>(form, "comboBoxModels");
+            models.SelectedItem = light;
+            Click(form, "buttonAdd_Click");
+            models.SelectedItem = medium;
+            Click(form, "buttonAdd_Click");
+            Assert.Equal(new[] { "No Armor", light.Name, medium.Name }, c.Armors.Select(a => a.Name));
+
+            // Worn as the sheet's armour box does it: its Reflex bonus replaces the level (0 here)
+            // and it caps Dex +4.
+            c.ChosenArmor = 1;
+            Assert.Equal(10 + light.RefBonus + Math.Min(4, light.MaxDex), c.ReflexDefence);
+            Get<ListBox>(form, "listBoxArmors").SelectedIndex = 1;
+            Get<NumericUpDown>(form, "numericUpDownMaxDex").Value = 1;
+            Click(form, "buttonChange_Click");
+            Assert.Equal(1, c.AbilityModifier(Ability.Name.DEX));
+            Assert.Equal(10 + light.RefBonus + 1, c.ReflexDefence);
+
+            Get<ListBox>(form, "listBoxArmors").SelectedIndex = 1;
+            Click(form, "buttonRemove_Click");
+            Assert.Equal(new[] { "No Armor", medium.Name }, c.Armors.Select(a => a.Name));
+            Assert.Equal(0, c.ChosenArmor);
+            Assert.Equal(14, c.ReflexDefence);
+        }
+
+        [Fact]
+        public void ClassLevelsGiveBaseAttackDefencesHitPointsAndStartingFeats()
+        {
+            Character c = new Character("Classes", TestData.Main);
+            Class.Class soldier = TestData.Main.Classes.First(k => k.Name == "Soldier");
+            Class.Class jedi = TestData.Main.Classes.First(k => k.Name == "Jedi");
+            ClassesForm form = new ClassesForm(c, TestData.Main);
+            ComboBox classes = Get<ComboBox>(form, "comboBoxClasses");
+            classes.SelectedItem = soldier;
+            Click(form, "buttonAdd_Click");
+            Click(form, "buttonAdd_Click");
+            classes.SelectedItem = jedi;
+            Click(form, "buttonAdd_Click");
+
+            Assert.Equal("Soldier 2, Jedi 1", c.ClassInfo);
+            Assert.Equal(3, c.BaseAttackBonus);
+            // Abilities 10: 3 x d10 + (30 - 10) / 2 + 3 / 2.
+            Assert.Equal(41, c.BaseHitPoints);
+            // 10 + heroic 3 + the best class bonus: Fortitude 2 (Soldier), Reflex 1, Will 1 (Jedi).
+            Assert.Equal(15, c.FortitudeDefence);
+            Assert.Equal(14, c.ReflexDefence);
+            Assert.Equal(14, c.WillDefence);
+            string[] starting = c.Traits.Where(t => t.StartingTrait).Select(t => t.Name).ToArray();
+            Assert.NotEmpty(starting);
+            Assert.All(starting, n => Assert.Contains(n, soldier.StartingFeats));
+
+            // With both Soldier levels gone, Jedi is the first class and gives the starting feats.
+            Get<ListBox>(form, "listBoxLevels").SelectedIndex = 0;
+            Click(form, "buttonRemove_Click");
+            Get<ListBox>(form, "listBoxLevels").SelectedIndex = 0;
+            Click(form, "buttonRemove_Click");
+            Assert.Equal("Jedi 1", c.ClassInfo);
+            starting = c.Traits.Where(t => t.StartingTrait).Select(t => t.Name).ToArray();
+            Assert.NotEmpty(starting);
+            Assert.All(starting, n => Assert.Contains(n, jedi.StartingFeats));
+        }
+    }
+}
