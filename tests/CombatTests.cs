@@ -1,0 +1,139 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using SWSE_GM_Util.Participant;
+using Xunit;
+
+namespace SWSE_GM_Util.Tests
+{
+    public class CombatTests
+    {
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static void Click(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void NewRoundSortsByInitiativeAndNextSkipsInactive()
+        {
+            MainData m = TestData.Main;
+            Combat combat = new Combat(m);
+            Character a = new Character("A", m), b = new Character("B", m), off = new Character("Off", m), manual = new Character("Manual", m);
+            off.Active = false;
+            manual.ManualInit = true;
+            manual.Initiative = 100;
+            combat.participants.AddRange(new[] { off, a, manual, b });
+            List<Participant.Participant> list = combat.participants;
+
+            combat.NewRound();
+            combat.NewInit();
+
+            Assert.Equal(1, combat.Round);
+            Assert.Same(list, combat.participants);
+            Assert.Same(manual, list[0]);
+            Assert.Same(off, list[3]);
+            Assert.True(list[1].Initiative >= list[2].Initiative);
+            Assert.Equal(0, combat.Activecharacter);
+            Assert.True(combat.NextParticipant());
+            Assert.True(combat.NextParticipant());
+            Assert.Equal(2, combat.Activecharacter);
+            Assert.False(combat.NextParticipant());
+            Assert.Equal(2, combat.Activecharacter);
+
+            combat.NewRound();
+            Assert.Equal(2, combat.Round);
+            Assert.Equal(0, combat.Activecharacter);
+        }
+
+        [Fact]
+        public void CloneAppendsACopy()
+        {
+            MainData m = TestData.Main;
+            Combat combat = new Combat(m);
+            combat.participants.Add(new Character("A", m));
+            combat.CloneParticipant(0);
+            Assert.Equal(2, combat.participants.Count);
+            Assert.IsType<Character>(combat.participants[1]);
+            Assert.NotSame(combat.participants[0], combat.participants[1]);
+            Assert.Equal("A", combat.participants[1].Name);
+        }
+
+        [Fact]
+        public void CombatSavedAndLoadedKeepsVehicleCrew()
+        {
+            MainData m = TestData.Main;
+            Combat combat = new Combat(m);
+            Character pilot = new Character("Pilot", m);
+            Vehicle ship = new Vehicle("Ship", m);
+            ship.CrewList.AddCrew(pilot, CrewRole.Pilot);
+            combat.participants.AddRange(new Participant.Participant[] { ship, pilot });
+            string file = Path.GetTempFileName();
+            try
+            {
+                combat.SaveCombat(file);
+                Combat loaded = new Combat(m);
+                List<Participant.Participant> list = loaded.participants;
+                loaded.LoadCombat(file);
+
+                Assert.Same(list, loaded.participants);
+                Assert.Equal(2, list.Count);
+                Character pilot2 = Assert.IsType<Character>(list[0]);
+                Vehicle ship2 = Assert.IsType<Vehicle>(list[1]);
+                Assert.Equal("Ship", ship2.Name);
+                Assert.Same(pilot2, ship2.CrewList.GetCrew(CrewRole.Pilot));
+
+                File.WriteAllText(file, "not a combat");
+                Assert.Empty(Combat.LoadParticipantList(file, m));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void DamageFormAppliesAndUndoesDamage()
+        {
+            Character c = new Character("Target", TestData.Main);
+            c.HitPoints = 30;
+            using (var form = new DamageForm(c))
+            {
+                Field<NumericUpDown>(form, "numericUpDownDamage").Value = 7;
+                Click(form, "buttonApply_Click");
+                Assert.Equal(23, c.HitPoints);
+                Assert.Contains("7 hitpoints of damage", Field<TextBox>(form, "textBoxReport").Text);
+                Assert.True(Field<Button>(form, "buttonUndo").Enabled);
+
+                Click(form, "buttonUndo_Click");
+                Assert.Equal(30, c.HitPoints);
+                Assert.False(Field<Button>(form, "buttonUndo").Enabled);
+            }
+        }
+
+        [Fact]
+        public void InitFormSetsManualInitiativeAndResorts()
+        {
+            MainData m = TestData.Main;
+            Combat combat = new Combat(m);
+            Character rolled = new Character("Rolled", m), manual = new Character("Manual", m);
+            rolled.Initiative = 10;
+            manual.ManualInit = true;
+            combat.participants.AddRange(new[] { rolled, manual });
+            using (var form = new InitForm(combat))
+            {
+                Field<List<NumericUpDown>>(form, "Boxes")[0].Value = 17;
+                Click(form, "buttonOK_Click");
+            }
+            Assert.Equal(17, manual.Initiative);
+            Assert.Same(manual, combat.participants[0]);
+            Assert.Equal(0, combat.Activecharacter);
+        }
+    }
+}
