@@ -635,7 +635,7 @@ namespace SWSE_GM_Util
             this.groupBoxCrew.Controls.Add(this.textBoxCrewMax);
             this.groupBoxCrew.Location = new System.Drawing.Point(504, 41);
             this.groupBoxCrew.Name = "groupBoxCrew";
-            this.groupBoxCrew.Size = new System.Drawing.Size(270, 366);
+            this.groupBoxCrew.Size = new System.Drawing.Size(270, 340);
             this.groupBoxCrew.TabIndex = 8;
             this.groupBoxCrew.TabStop = false;
             this.groupBoxCrew.Text = "Crew";
@@ -1023,12 +1023,12 @@ namespace SWSE_GM_Util
             // 
             // textBoxInfo
             // 
-            this.textBoxInfo.Location = new System.Drawing.Point(504, 413);
+            this.textBoxInfo.Location = new System.Drawing.Point(504, 387);
             this.textBoxInfo.Multiline = true;
             this.textBoxInfo.Name = "textBoxInfo";
             this.textBoxInfo.ReadOnly = true;
             this.textBoxInfo.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.textBoxInfo.Size = new System.Drawing.Size(516, 153);
+            this.textBoxInfo.Size = new System.Drawing.Size(516, 179);
             this.textBoxInfo.TabIndex = 10;
             // 
             // panel1
