@@ -37,6 +37,8 @@ namespace SWSE_GM_Util.Tests
             Vehicle freighter = m.VehicleModels.Single(v => v.Name == "Light Freighter");
             Assert.Equal(2, m.VehicleModels.Count);
             Assert.Equal(9, freighter.CL);
+            // The sheet's CL already counts the Skilled crew of the fighter.
+            Assert.Equal(10, m.VehicleModels.Single(v => v.Name == "Light Fighter").CL);
             Assert.Equal("ST", freighter.VehicleClass.ShortName);
             Assert.Equal(new[] { "Double Laser Cannon", "Ion Cannon" }, freighter.Weapons.Select(w => w.WeaponModel.Weapon));
         }

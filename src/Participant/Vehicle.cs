@@ -324,13 +324,12 @@ public class Vehicle : Participant {
         // element.
         if (xml.Element("participant") != null) pp = Participant.FromXML(xml.Element("participant"), mainData); else pp = Participant.FromXML(xml, mainData);
         Vehicle vehicle = new Vehicle(pp, mainData);
-        // CL is set before the crew list is loaded, so the crew's CLMod at this point is that of a
-        // fresh crew list.
-        vehicle.CL = Helpermethods.Convx2i(xml, "cl");
         vehicle.VehicleClass = mainData.GetClassFromShortName(Helpermethods.Convx2s(xml, "vehicleclassshort"));
         // The participant list is passed on so crew entries can be tied to participants already
         // loaded.
         vehicle.CrewList.FromXML(xml.Element("crewlist"), mainData, participantlist);
+        // CL is set after the crew list is loaded, so the crew's CLMod is the one it was saved with.
+        vehicle.CL = Helpermethods.Convx2i(xml, "cl");
         vehicle.BABMod = Helpermethods.Convx2i(xml, "baseattackbonus");
         vehicle.UseCon = Helpermethods.Convx2b(xml, "usecon");
         vehicle.Armor = Helpermethods.Convx2i(xml, "armor");
@@ -374,9 +373,9 @@ public class Vehicle : Participant {
         if (Helpermethods.GetString(row, 16) != null) {
             vehicle.speeds.Add(new CharacterSpeed(SpeedType.Fly_SS, Helpermethods.Convi(SWSE_GM_Util.Helpermethods.GetString(row, 16))));
         }
-        vehicle.CL = Helpermethods.Convi(SWSE_GM_Util.Helpermethods.GetString(row, 5));
         vehicle.VehicleClass = mainData.GetClassFromShortName(Helpermethods.GetString(row, 7));
         vehicle.CrewList.FromXLS(row, mainData);
+        vehicle.CL = Helpermethods.Convi(SWSE_GM_Util.Helpermethods.GetString(row, 5));
         vehicle.Armor = Helpermethods.Convi(SWSE_GM_Util.Helpermethods.GetString(row, 14));
         vehicle.CrewMax = Helpermethods.Convi(SWSE_GM_Util.Helpermethods.GetString(row, 18));
         // Cargo and consumables join two columns with a space, so two empty cells give " ".
