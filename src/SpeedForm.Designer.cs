@@ -85,7 +85,7 @@ namespace SWSE_GM_Util
             this.checkBoxWheeled.Text = "Wheeled";
             this.checkBoxWheeled.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.checkBoxWheeled.UseVisualStyleBackColor = true;
-            this.checkBoxWheeled.CheckStateChanged += new System.EventHandler(this.checkBox_CheckedChanged);
+            this.checkBoxWheeled.CheckedChanged += new System.EventHandler(this.checkBox_CheckedChanged);
             // 
             // textBoxTracked
             // 
@@ -108,7 +108,7 @@ namespace SWSE_GM_Util
             this.checkBoxTracked.Text = "Tracked";
             this.checkBoxTracked.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.checkBoxTracked.UseVisualStyleBackColor = true;
-            this.checkBoxTracked.CheckStateChanged += new System.EventHandler(this.checkBox_CheckedChanged);
+            this.checkBoxTracked.CheckedChanged += new System.EventHandler(this.checkBox_CheckedChanged);
             // 
             // textBoxHover
             // 
@@ -131,7 +131,7 @@ namespace SWSE_GM_Util
             this.checkBoxHover.Text = "Hover";
             this.checkBoxHover.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.checkBoxHover.UseVisualStyleBackColor = true;
-            this.checkBoxHover.CheckStateChanged += new System.EventHandler(this.checkBox_CheckedChanged);
+            this.checkBoxHover.CheckedChanged += new System.EventHandler(this.checkBox_CheckedChanged);
             // 
             // textBoxFly
             // 
@@ -154,7 +154,7 @@ namespace SWSE_GM_Util
             this.checkBoxFly.Text = "Fly";
             this.checkBoxFly.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.checkBoxFly.UseVisualStyleBackColor = true;
-            this.checkBoxFly.CheckStateChanged += new System.EventHandler(this.checkBox_CheckedChanged);
+            this.checkBoxFly.CheckedChanged += new System.EventHandler(this.checkBox_CheckedChanged);
             // 
             // textBoxSwim
             // 
@@ -177,7 +177,7 @@ namespace SWSE_GM_Util
             this.checkBoxSwim.Text = "Swim";
             this.checkBoxSwim.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.checkBoxSwim.UseVisualStyleBackColor = true;
-            this.checkBoxSwim.CheckStateChanged += new System.EventHandler(this.checkBox_CheckedChanged);
+            this.checkBoxSwim.CheckedChanged += new System.EventHandler(this.checkBox_CheckedChanged);
             // 
             // textBoxClimb
             // 
@@ -200,7 +200,7 @@ namespace SWSE_GM_Util
             this.checkBoxClimb.Text = "Climb";
             this.checkBoxClimb.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.checkBoxClimb.UseVisualStyleBackColor = true;
-            this.checkBoxClimb.CheckStateChanged += new System.EventHandler(this.checkBox_CheckedChanged);
+            this.checkBoxClimb.CheckedChanged += new System.EventHandler(this.checkBox_CheckedChanged);
             // 
             // panel1
             // 

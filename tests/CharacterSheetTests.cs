@@ -43,6 +43,14 @@ namespace SWSE_GM_Util.Tests
         }
 
         [Fact]
+        public void SpeedFormKeepsTheLoadedSpeedsOnOK()
+        {
+            var speeds = new System.Collections.Generic.List<CharacterSpeed> { new CharacterSpeed(SpeedType.Fly, 16), new CharacterSpeed(SpeedType.Fly_SS, 5) };
+            Click(new SpeedForm(speeds, true), "buttonOK_Click");
+            Assert.Equal("Fly,Fly_SS", string.Join(",", speeds.Select(s => s.Type)));
+        }
+
+        [Fact]
         public void ArmoursAddedWornEditedAndRemoved()
         {
             Character c = new Character("Armour", TestData.Main);
