@@ -560,7 +560,9 @@ namespace SWSE_GM_Util
             if (!Helpermethods.TryParseInt(t.Text)) return;
             foreach (int i in listViewCharacters.SelectedIndices)
             {
-                if (t.Name == "textBoxInit")
+                // While a selected row is loaded the box shows the reported initiative, -10 for an
+                // inactive or helpless participant, which must not overwrite its roll.
+                if (t.Name == "textBoxInit" && !ChangingListValues)
                     combat.participants[i].Initiative = Helpermethods.Convi(t.Text);
 
                 if (t.Name == "textBoxRefMiscMod")

@@ -53,6 +53,22 @@ namespace SWSE_GM_Util.Tests
         }
 
         [Fact]
+        public void ToggleActiveTwiceInTheCombatWindowKeepsTheInitiative()
+        {
+            CombatForm form = new CombatForm(TestData.Main);
+            form.Show();
+            Character c = new Character("A", TestData.Main);
+            c.Initiative = 14;
+            Field<Combat>(form, "combat").participants.Add(c);
+            Click(form, "buttonUpdateList_Click");
+            Field<ListView>(form, "listViewCharacters").Items[0].Selected = true;
+            Click(form, "toolStripButtonActive_Click");
+            Click(form, "toolStripButtonActive_Click");
+            form.Close();
+            Assert.Equal(14, c.Initiative);
+        }
+
+        [Fact]
         public void CloneAppendsACopy()
         {
             MainData m = TestData.Main;
