@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using SWSE_GM_Util.Equipment;
 using SWSE_GM_Util.Participant;
 using Xunit;
+using static SWSE_GM_Util.Tests.TestData;
 
 namespace SWSE_GM_Util.Tests
 {
@@ -14,15 +15,35 @@ namespace SWSE_GM_Util.Tests
     /// </summary>
     public class VisionArmorClassTests
     {
-        private static T Get<T>(Form form, string name)
+        [Fact]
+        public void CharacterSheetEditsNameAbilitiesAndHitPoints()
         {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            Character c = new Character("Name", TestData.Main);
+            CharacterForm form = new CharacterForm(c, TestData.Main);
+            form.Show();
+            int reflex = c.ReflexDefence;
+            Field<TextBox>(form, "textBoxName").Text = "Kara";
+            Field<TextBox>(form, "textBoxDex").Text = (c.GetAbilityScore(Ability.Name.DEX) + 4).ToString();
+            Field<TextBox>(form, "textBoxHitPoints").Text = "25";
+            Assert.Equal("Kara", c.Name);
+            Assert.Equal(reflex + 2, c.ReflexDefence);
+            Assert.Equal((reflex + 2).ToString(), Field<TextBox>(form, "textBoxRefDefStatblock").Text);
+            Assert.Equal(25, c.BaseHitPoints);
+            form.Close();
         }
 
-        private static void Click(Form form, string handler)
+        [Fact]
+        public void SkillTrainingAndBonusRaiseTheSkillTotal()
         {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(form, new object[] { form, EventArgs.Empty });
+            Character c = new Character("S", TestData.Main);
+            int stealth = c.SkillModifier(Skill.Name.Stealth);
+            SkillsForm form = new SkillsForm(c);
+            form.Show();
+            Field<Button>(form, "buttonSte").PerformClick();
+            Field<TextBox>(form, "textBoxSteBonus").Text = "2";
+            Assert.Equal(stealth + 7, c.SkillModifier(Skill.Name.Stealth));
+            Assert.Equal((stealth + 7).ToString(), Field<TextBox>(form, "textBoxSteScore").Text);
+            form.Close();
         }
 
         [Fact]
@@ -30,7 +51,7 @@ namespace SWSE_GM_Util.Tests
         {
             Character c = new Character("Vision", TestData.Main);
             VisionForm form = new VisionForm(c, TestData.Main);
-            Get<ComboBox>(form, "comboBoxVision").SelectedIndex = (int)Vision.Darkvision;
+            Field<ComboBox>(form, "comboBoxVision").SelectedIndex = (int)Vision.Darkvision;
             Click(form, "buttonOK_Click");
             Assert.Equal(Vision.Darkvision, c.Vision);
 
@@ -58,7 +79,7 @@ namespace SWSE_GM_Util.Tests
             ArmorModel light = TestData.Main.ArmorModels.First(a => a.ACP == -2);
             ArmorModel medium = TestData.Main.ArmorModels.First(a => a.ACP == -5);
             ArmorsForm form = new ArmorsForm(c, TestData.Main);
-            ComboBox models = Get<ComboBox>(form, "comboBoxModels");
+            ComboBox models = Field<ComboBox>(form, "comboBoxModels");
             models.SelectedItem = light;
             Click(form, "buttonAdd_Click");
             models.SelectedItem = medium;
@@ -69,13 +90,13 @@ namespace SWSE_GM_Util.Tests
             // and it caps Dex +4.
             c.ChosenArmor = 1;
             Assert.Equal(10 + light.RefBonus + Math.Min(4, light.MaxDex), c.ReflexDefence);
-            Get<ListBox>(form, "listBoxArmors").SelectedIndex = 1;
-            Get<NumericUpDown>(form, "numericUpDownMaxDex").Value = 1;
+            Field<ListBox>(form, "listBoxArmors").SelectedIndex = 1;
+            Field<NumericUpDown>(form, "numericUpDownMaxDex").Value = 1;
             Click(form, "buttonChange_Click");
             Assert.Equal(1, c.AbilityModifier(Ability.Name.DEX));
             Assert.Equal(10 + light.RefBonus + 1, c.ReflexDefence);
 
-            Get<ListBox>(form, "listBoxArmors").SelectedIndex = 1;
+            Field<ListBox>(form, "listBoxArmors").SelectedIndex = 1;
             Click(form, "buttonRemove_Click");
             Assert.Equal(new[] { "No Armor", medium.Name }, c.Armors.Select(a => a.Name));
             Assert.Equal(0, c.ChosenArmor);
@@ -89,7 +110,7 @@ namespace SWSE_GM_Util.Tests
             Class.Class soldier = TestData.Main.Classes.First(k => k.Name == "Soldier");
             Class.Class jedi = TestData.Main.Classes.First(k => k.Name == "Jedi");
             ClassesForm form = new ClassesForm(c, TestData.Main);
-            ComboBox classes = Get<ComboBox>(form, "comboBoxClasses");
+            ComboBox classes = Field<ComboBox>(form, "comboBoxClasses");
             classes.SelectedItem = soldier;
             Click(form, "buttonAdd_Click");
             Click(form, "buttonAdd_Click");
@@ -109,9 +130,9 @@ namespace SWSE_GM_Util.Tests
             Assert.All(starting, n => Assert.Contains(n, soldier.StartingFeats));
 
             // With both Soldier levels gone, Jedi is the first class and gives the starting feats.
-            Get<ListBox>(form, "listBoxLevels").SelectedIndex = 0;
+            Field<ListBox>(form, "listBoxLevels").SelectedIndex = 0;
             Click(form, "buttonRemove_Click");
-            Get<ListBox>(form, "listBoxLevels").SelectedIndex = 0;
+            Field<ListBox>(form, "listBoxLevels").SelectedIndex = 0;
             Click(form, "buttonRemove_Click");
             Assert.Equal("Jedi 1", c.ClassInfo);
             starting = c.Traits.Where(t => t.StartingTrait).Select(t => t.Name).ToArray();

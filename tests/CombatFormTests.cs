@@ -6,21 +6,12 @@ using System.Reflection;
 using System.Windows.Forms;
 using SWSE_GM_Util.Participant;
 using Xunit;
+using static SWSE_GM_Util.Tests.TestData;
 
 namespace SWSE_GM_Util.Tests
 {
     public class CombatFormTests
     {
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void Click(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
-        }
-
         private static void Select(ListView list, int row)
         {
             foreach (ListViewItem item in list.Items) item.Selected = false;
@@ -74,6 +65,27 @@ namespace SWSE_GM_Util.Tests
             DiceBagForm dice = Application.OpenForms.OfType<DiceBagForm>().Single();
             Assert.True(dice.Visible);
             dice.Close();
+            form.Close();
+        }
+
+        [Fact]
+        public void AttackRollIsAD20PlusTheAttackBonusOfTheChosenWeapon()
+        {
+            CombatForm form = new CombatForm(TestData.Main);
+            form.Show();
+            Character c = new Character("A", TestData.Main);
+            c.AddWeapon(new Equipment.Weapon(TestData.Main.Weaponmodels.First(w => w.Weapon == "Blaster Pistol")));
+            c.ChosenWeapon = c.Weapons.Count - 1;
+            Field<Combat>(form, "combat").participants.Add(c);
+            Click(form, "buttonUpdateList_Click");
+            Field<ListView>(form, "listViewCharacters").Items[0].Selected = true;
+            Click(form, "buttonAttack_Click");
+            string[] roll = Field<TextBox>(form, "textBoxD20AB").Text.Split(' ');
+            int d20 = int.Parse(roll[1].TrimStart('(').Split('+', '-')[0]);
+            Assert.InRange(d20, 1, 20);
+            Assert.Equal(d20 + c.CurrentAttackBonus, int.Parse(roll[0]));
+            Assert.Equal("3d6", c.CurrentWeaponDamage);
+            Assert.InRange(Dice.FromString(c.CurrentWeaponDamage).Roll(false), 3, 18);
             form.Close();
         }
 

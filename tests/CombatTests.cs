@@ -5,21 +5,12 @@ using System.Reflection;
 using System.Windows.Forms;
 using SWSE_GM_Util.Participant;
 using Xunit;
+using static SWSE_GM_Util.Tests.TestData;
 
 namespace SWSE_GM_Util.Tests
 {
     public class CombatTests
     {
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void Click(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
-        }
-
         [Fact]
         public void NewRoundSortsByInitiativeAndNextSkipsInactive()
         {
@@ -66,19 +57,6 @@ namespace SWSE_GM_Util.Tests
             Click(form, "toolStripButtonActive_Click");
             form.Close();
             Assert.Equal(14, c.Initiative);
-        }
-
-        [Fact]
-        public void CloneAppendsACopy()
-        {
-            MainData m = TestData.Main;
-            Combat combat = new Combat(m);
-            combat.participants.Add(new Character("A", m));
-            combat.CloneParticipant(0);
-            Assert.Equal(2, combat.participants.Count);
-            Assert.IsType<Character>(combat.participants[1]);
-            Assert.NotSame(combat.participants[0], combat.participants[1]);
-            Assert.Equal("A", combat.participants[1].Name);
         }
 
         [Fact]

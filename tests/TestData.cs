@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -27,6 +28,22 @@ namespace SWSE_GM_Util.Tests
         {
             Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             return new MainData();
+        }
+
+        /// <summary>
+        /// A private field of a form, e.g. one of its controls.
+        /// </summary>
+        internal static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>
+        /// Runs a form's private event handler, as a click on its control does.
+        /// </summary>
+        internal static void Click(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
         }
     }
 }

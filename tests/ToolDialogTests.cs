@@ -5,22 +5,12 @@ using System.Reflection;
 using System.Windows.Forms;
 using SWSE_GM_Util.Skill;
 using Xunit;
+using static SWSE_GM_Util.Tests.TestData;
 
 namespace SWSE_GM_Util.Tests
 {
     public class ToolDialogTests
     {
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void Click(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(form, new object[] { null, EventArgs.Empty });
-        }
-
         private static Participant.Participant Make(string name, Participant.Type type, bool active, int stealth)
         {
             var p = new Participant.Participant(name, type, active, null, null, null,

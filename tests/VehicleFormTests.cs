@@ -6,21 +6,12 @@ using System.Windows.Forms;
 using SWSE_GM_Util.Equipment;
 using SWSE_GM_Util.Participant;
 using Xunit;
+using static SWSE_GM_Util.Tests.TestData;
 
 namespace SWSE_GM_Util.Tests
 {
     public class VehicleFormTests
     {
-        private static T Get<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void Click(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
-        }
-
         /// <summary>
         /// A new vehicle takes a starship model; the crew quality, then a pilot and a gunner,
         /// move CL, base attack and the mounted weapon's attack bonus shown on the sheet.
@@ -36,19 +27,19 @@ namespace SWSE_GM_Util.Tests
             var characters = new List<Character> { pilot, gunner };
             var form = new VihicleForm(vehicle, main, characters);
             form.Show();
-            TextBox cl = Get<TextBox>(form, "textBoxCL");
-            TextBox bab = Get<TextBox>(form, "textBoxBaseAttack");
-            ListBox weapons = Get<ListBox>(form, "listBoxWeapons");
+            TextBox cl = Field<TextBox>(form, "textBoxCL");
+            TextBox bab = Field<TextBox>(form, "textBoxBaseAttack");
+            ListBox weapons = Field<ListBox>(form, "listBoxWeapons");
 
-            Get<ComboBox>(form, "comboBoxModel").SelectedItem = model;
+            Field<ComboBox>(form, "comboBoxModel").SelectedItem = model;
             Click(form, "buttonModel_Click");
-            Assert.Equal(model.Name, Get<TextBox>(form, "textBoxName").Text);
+            Assert.Equal(model.Name, Field<TextBox>(form, "textBoxName").Text);
             Assert.Equal(model.CL.ToString(), cl.Text);
-            Assert.Equal(model.BaseHitPoints.ToString(), Get<TextBox>(form, "textBoxHitPoints").Text);
-            Assert.Equal(model.Armor.ToString(), Get<TextBox>(form, "textBoxArmor").Text);
+            Assert.Equal(model.BaseHitPoints.ToString(), Field<TextBox>(form, "textBoxHitPoints").Text);
+            Assert.Equal(model.Armor.ToString(), Field<TextBox>(form, "textBoxArmor").Text);
             Assert.Equal(model.Weapons.Count, weapons.Items.Count);
 
-            ComboBox quality = Get<ComboBox>(form, "comboBoxCrewQuality");
+            ComboBox quality = Field<ComboBox>(form, "comboBoxCrewQuality");
             quality.SelectedItem = main.GetCrewQuality(CrewType.Normal);
             Weapon weapon = vehicle.Weapons[0];
             int normalCL = int.Parse(cl.Text), normalBAB = int.Parse(bab.Text), normalAB = vehicle.WeaponAttackBonus(weapon);
@@ -60,8 +51,8 @@ namespace SWSE_GM_Util.Tests
             Assert.EndsWith("(AB " + (normalAB + 2) + ")", (string)weapons.Items[0]);
 
             // The pilot replaces the crew quality's CL and attack; the gunner fires the weapon.
-            ListBox roles = Get<ListBox>(form, "listBoxCrew");
-            ComboBox character = Get<ComboBox>(form, "comboBoxCrewCharacter");
+            ListBox roles = Field<ListBox>(form, "listBoxCrew");
+            ComboBox character = Field<ComboBox>(form, "comboBoxCrewCharacter");
             roles.SelectedIndex = (int)CrewRole.Pilot;
             character.SelectedItem = pilot;
             Click(form, "buttonAddCrew_Click");
@@ -69,8 +60,8 @@ namespace SWSE_GM_Util.Tests
             character.SelectedItem = gunner;
             Click(form, "buttonAddCrew_Click");
             var gunnerForm = new GunnerForm(vehicle, weapon, characters);
-            Get<CheckBox>(gunnerForm, "checkBoxStandardCrew").Checked = false;
-            Get<ComboBox>(gunnerForm, "comboBoxCrewName").SelectedItem = gunner;
+            Field<CheckBox>(gunnerForm, "checkBoxStandardCrew").Checked = false;
+            Field<ComboBox>(gunnerForm, "comboBoxCrewName").SelectedItem = gunner;
             Click(gunnerForm, "buttonClose_Click");
             form.GetType().GetMethod("UpdateVehicle", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
 

@@ -6,21 +6,12 @@ using System.Windows.Forms;
 using SWSE_GM_Util.Equipment;
 using SWSE_GM_Util.Participant;
 using Xunit;
+using static SWSE_GM_Util.Tests.TestData;
 
 namespace SWSE_GM_Util.Tests
 {
     public class WeaponsTraitsTests
     {
-        private static T Get<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void Click(Form form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
-        }
-
         private static WeaponModel Model(string name)
         {
             return TestData.Main.Weaponmodels.First(m => m.Weapon == name);
@@ -33,9 +24,9 @@ namespace SWSE_GM_Util.Tests
             c.SetAbilityScore(Ability.Name.DEX, 14);
             c.SetAbilityScore(Ability.Name.STR, 16);
             WeaponsForm form = new WeaponsForm(c, TestData.Main, null);
-            ComboBox models = Get<ComboBox>(form, "comboBoxModels");
-            ListBox list = Get<ListBox>(form, "listBoxWeapons");
-            Label values = Get<Label>(form, "labelValues");
+            ComboBox models = Field<ComboBox>(form, "comboBoxModels");
+            ListBox list = Field<ListBox>(form, "listBoxWeapons");
+            Label values = Field<Label>(form, "labelValues");
 
             models.SelectedItem = Model("Blaster Pistol");
             Click(form, "buttonAdd_Click");
@@ -52,7 +43,7 @@ namespace SWSE_GM_Util.Tests
 
             // The attack box holds the total; Change stores the difference as the misc bonus.
             list.SelectedItem = pistol;
-            Get<NumericUpDown>(form, "numericUpDownAttack").Value = 1;
+            Field<NumericUpDown>(form, "numericUpDownAttack").Value = 1;
             Click(form, "buttonChange_Click");
             Assert.Equal(1, c.WeaponAttackBonus(pistol));
 
@@ -71,8 +62,8 @@ namespace SWSE_GM_Util.Tests
             c.AddWeapon(pistol);
             int before = c.WeaponAttackBonus(pistol);
             TraitsForm form = new TraitsForm(c, TestData.Main);
-            TreeView tree = Get<TreeView>(form, "treeViewTraits");
-            ListBox list = Get<ListBox>(form, "listBoxTraits");
+            TreeView tree = Field<TreeView>(form, "treeViewTraits");
+            ListBox list = Field<ListBox>(form, "listBoxTraits");
 
             TreeNode feats = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "Feat");
             tree.SelectedNode = feats.Nodes.Cast<TreeNode>().Single(n => n.Text == "Weapon Focus (pistols)");
@@ -80,7 +71,7 @@ namespace SWSE_GM_Util.Tests
             Assert.Equal(before + 1, c.WeaponAttackBonus(pistol));
 
             list.SelectedItem = c.Traits.Single(t => t.Name == "Weapon Focus (pistols)");
-            Assert.True(Get<Button>(form, "buttonRemove").Enabled);
+            Assert.True(Field<Button>(form, "buttonRemove").Enabled);
             Click(form, "buttonRemove_Click");
             Assert.Equal(before, c.WeaponAttackBonus(pistol));
             form.Close();
@@ -91,14 +82,14 @@ namespace SWSE_GM_Util.Tests
         {
             Vehicle v = new Vehicle("Ship", TestData.Main);
             WeaponsForm form = new WeaponsForm(v, TestData.Main, new List<Character>());
-            ComboBox models = Get<ComboBox>(form, "comboBoxModels");
+            ComboBox models = Field<ComboBox>(form, "comboBoxModels");
             Assert.Equal(TestData.Main.StarshipWeaponModels.Count, models.Items.Count);
 
             models.SelectedIndex = 0;
             Click(form, "buttonAdd_Click");
             MountedWeapon weapon = Assert.IsType<MountedWeapon>(v.Weapons.Single());
             Assert.Null(weapon.Gunner);
-            Assert.True(Get<Button>(form, "buttonGunner").Enabled);
+            Assert.True(Field<Button>(form, "buttonGunner").Enabled);
             form.Close();
         }
     }
