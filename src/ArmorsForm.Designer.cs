@@ -22,31 +22,25 @@ namespace SWSE_GM_Util
             this.labelName = new System.Windows.Forms.Label();
             this.textBoxName = new System.Windows.Forms.TextBox();
             this.labelACP = new System.Windows.Forms.Label();
-            this.numericUpDownACP = new System.Windows.Forms.NumericUpDown();
+            this.textBoxACP = new System.Windows.Forms.TextBox();
             this.labelReflexbonus = new System.Windows.Forms.Label();
-            this.numericUpDownRef = new System.Windows.Forms.NumericUpDown();
+            this.textBoxRef = new System.Windows.Forms.TextBox();
             this.labelFortitudebonus = new System.Windows.Forms.Label();
-            this.numericUpDownFort = new System.Windows.Forms.NumericUpDown();
+            this.textBoxFort = new System.Windows.Forms.TextBox();
             this.labelMaxDex = new System.Windows.Forms.Label();
-            this.numericUpDownMaxDex = new System.Windows.Forms.NumericUpDown();
+            this.textBoxMaxDex = new System.Windows.Forms.TextBox();
             this.labelSkills = new System.Windows.Forms.Label();
             this.textBoxSkills = new System.Windows.Forms.TextBox();
             this.labelSkillbonus = new System.Windows.Forms.Label();
-            this.numericUpDownSkillBonus = new System.Windows.Forms.NumericUpDown();
+            this.textBoxSkillBonus = new System.Windows.Forms.TextBox();
             this.labelAbility = new System.Windows.Forms.Label();
             this.textBoxAbility = new System.Windows.Forms.TextBox();
             this.labelAbilitybonus = new System.Windows.Forms.Label();
-            this.numericUpDownAbilityBonus = new System.Windows.Forms.NumericUpDown();
+            this.textBoxAbilityBonus = new System.Windows.Forms.TextBox();
             this.buttonChange = new System.Windows.Forms.Button();
             this.textBoxInfo = new System.Windows.Forms.TextBox();
             this.panel1 = new System.Windows.Forms.Panel();
             this.buttonOK = new System.Windows.Forms.Button();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownACP)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownRef)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownFort)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownMaxDex)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownSkillBonus)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownAbilityBonus)).BeginInit();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -113,22 +107,12 @@ namespace SWSE_GM_Util
             this.labelACP.TabIndex = 6;
             this.labelACP.Text = "ACP";
             // 
-            // numericUpDownACP
+            // textBoxACP
             // 
-            this.numericUpDownACP.Maximum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            0});
-            this.numericUpDownACP.Minimum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            -2147483648});
-            this.numericUpDownACP.Location = new System.Drawing.Point(280, 38);
-            this.numericUpDownACP.Name = "numericUpDownACP";
-            this.numericUpDownACP.Size = new System.Drawing.Size(120, 20);
-            this.numericUpDownACP.TabIndex = 7;
+            this.textBoxACP.Location = new System.Drawing.Point(280, 38);
+            this.textBoxACP.Name = "textBoxACP";
+            this.textBoxACP.Size = new System.Drawing.Size(120, 20);
+            this.textBoxACP.TabIndex = 7;
             // 
             // labelReflexbonus
             // 
@@ -139,22 +123,12 @@ namespace SWSE_GM_Util
             this.labelReflexbonus.TabIndex = 8;
             this.labelReflexbonus.Text = "Reflex bonus";
             // 
-            // numericUpDownRef
+            // textBoxRef
             // 
-            this.numericUpDownRef.Maximum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            0});
-            this.numericUpDownRef.Minimum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            -2147483648});
-            this.numericUpDownRef.Location = new System.Drawing.Point(280, 64);
-            this.numericUpDownRef.Name = "numericUpDownRef";
-            this.numericUpDownRef.Size = new System.Drawing.Size(120, 20);
-            this.numericUpDownRef.TabIndex = 9;
+            this.textBoxRef.Location = new System.Drawing.Point(280, 64);
+            this.textBoxRef.Name = "textBoxRef";
+            this.textBoxRef.Size = new System.Drawing.Size(120, 20);
+            this.textBoxRef.TabIndex = 9;
             // 
             // labelFortitudebonus
             // 
@@ -165,22 +139,12 @@ namespace SWSE_GM_Util
             this.labelFortitudebonus.TabIndex = 10;
             this.labelFortitudebonus.Text = "Fortitude bonus";
             // 
-            // numericUpDownFort
+            // textBoxFort
             // 
-            this.numericUpDownFort.Maximum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            0});
-            this.numericUpDownFort.Minimum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            -2147483648});
-            this.numericUpDownFort.Location = new System.Drawing.Point(280, 90);
-            this.numericUpDownFort.Name = "numericUpDownFort";
-            this.numericUpDownFort.Size = new System.Drawing.Size(120, 20);
-            this.numericUpDownFort.TabIndex = 11;
+            this.textBoxFort.Location = new System.Drawing.Point(280, 90);
+            this.textBoxFort.Name = "textBoxFort";
+            this.textBoxFort.Size = new System.Drawing.Size(120, 20);
+            this.textBoxFort.TabIndex = 11;
             // 
             // labelMaxDex
             // 
@@ -191,22 +155,12 @@ namespace SWSE_GM_Util
             this.labelMaxDex.TabIndex = 12;
             this.labelMaxDex.Text = "Max Dex";
             // 
-            // numericUpDownMaxDex
+            // textBoxMaxDex
             // 
-            this.numericUpDownMaxDex.Maximum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            0});
-            this.numericUpDownMaxDex.Minimum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            -2147483648});
-            this.numericUpDownMaxDex.Location = new System.Drawing.Point(280, 116);
-            this.numericUpDownMaxDex.Name = "numericUpDownMaxDex";
-            this.numericUpDownMaxDex.Size = new System.Drawing.Size(120, 20);
-            this.numericUpDownMaxDex.TabIndex = 13;
+            this.textBoxMaxDex.Location = new System.Drawing.Point(280, 116);
+            this.textBoxMaxDex.Name = "textBoxMaxDex";
+            this.textBoxMaxDex.Size = new System.Drawing.Size(120, 20);
+            this.textBoxMaxDex.TabIndex = 13;
             // 
             // labelSkills
             // 
@@ -233,22 +187,12 @@ namespace SWSE_GM_Util
             this.labelSkillbonus.TabIndex = 16;
             this.labelSkillbonus.Text = "Skill bonus";
             // 
-            // numericUpDownSkillBonus
+            // textBoxSkillBonus
             // 
-            this.numericUpDownSkillBonus.Maximum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            0});
-            this.numericUpDownSkillBonus.Minimum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            -2147483648});
-            this.numericUpDownSkillBonus.Location = new System.Drawing.Point(280, 168);
-            this.numericUpDownSkillBonus.Name = "numericUpDownSkillBonus";
-            this.numericUpDownSkillBonus.Size = new System.Drawing.Size(120, 20);
-            this.numericUpDownSkillBonus.TabIndex = 17;
+            this.textBoxSkillBonus.Location = new System.Drawing.Point(280, 168);
+            this.textBoxSkillBonus.Name = "textBoxSkillBonus";
+            this.textBoxSkillBonus.Size = new System.Drawing.Size(120, 20);
+            this.textBoxSkillBonus.TabIndex = 17;
             // 
             // labelAbility
             // 
@@ -275,22 +219,12 @@ namespace SWSE_GM_Util
             this.labelAbilitybonus.TabIndex = 20;
             this.labelAbilitybonus.Text = "Ability bonus";
             // 
-            // numericUpDownAbilityBonus
+            // textBoxAbilityBonus
             // 
-            this.numericUpDownAbilityBonus.Maximum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            0});
-            this.numericUpDownAbilityBonus.Minimum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            -2147483648});
-            this.numericUpDownAbilityBonus.Location = new System.Drawing.Point(280, 220);
-            this.numericUpDownAbilityBonus.Name = "numericUpDownAbilityBonus";
-            this.numericUpDownAbilityBonus.Size = new System.Drawing.Size(120, 20);
-            this.numericUpDownAbilityBonus.TabIndex = 21;
+            this.textBoxAbilityBonus.Location = new System.Drawing.Point(280, 220);
+            this.textBoxAbilityBonus.Name = "textBoxAbilityBonus";
+            this.textBoxAbilityBonus.Size = new System.Drawing.Size(120, 20);
+            this.textBoxAbilityBonus.TabIndex = 21;
             // 
             // buttonChange
             // 
@@ -340,21 +274,21 @@ namespace SWSE_GM_Util
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.textBoxInfo);
             this.Controls.Add(this.buttonChange);
-            this.Controls.Add(this.numericUpDownAbilityBonus);
+            this.Controls.Add(this.textBoxAbilityBonus);
             this.Controls.Add(this.labelAbilitybonus);
             this.Controls.Add(this.textBoxAbility);
             this.Controls.Add(this.labelAbility);
-            this.Controls.Add(this.numericUpDownSkillBonus);
+            this.Controls.Add(this.textBoxSkillBonus);
             this.Controls.Add(this.labelSkillbonus);
             this.Controls.Add(this.textBoxSkills);
             this.Controls.Add(this.labelSkills);
-            this.Controls.Add(this.numericUpDownMaxDex);
+            this.Controls.Add(this.textBoxMaxDex);
             this.Controls.Add(this.labelMaxDex);
-            this.Controls.Add(this.numericUpDownFort);
+            this.Controls.Add(this.textBoxFort);
             this.Controls.Add(this.labelFortitudebonus);
-            this.Controls.Add(this.numericUpDownRef);
+            this.Controls.Add(this.textBoxRef);
             this.Controls.Add(this.labelReflexbonus);
-            this.Controls.Add(this.numericUpDownACP);
+            this.Controls.Add(this.textBoxACP);
             this.Controls.Add(this.labelACP);
             this.Controls.Add(this.textBoxName);
             this.Controls.Add(this.labelName);
@@ -364,12 +298,6 @@ namespace SWSE_GM_Util
             this.Controls.Add(this.listBoxArmors);
             this.Name = "ArmorsForm";
             this.Text = "Armor";
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownACP)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownRef)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownFort)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownMaxDex)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownSkillBonus)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownAbilityBonus)).EndInit();
             this.panel1.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -382,21 +310,21 @@ namespace SWSE_GM_Util
         private System.Windows.Forms.Label labelName;
         private System.Windows.Forms.TextBox textBoxName;
         private System.Windows.Forms.Label labelACP;
-        private System.Windows.Forms.NumericUpDown numericUpDownACP;
+        private System.Windows.Forms.TextBox textBoxACP;
         private System.Windows.Forms.Label labelReflexbonus;
-        private System.Windows.Forms.NumericUpDown numericUpDownRef;
+        private System.Windows.Forms.TextBox textBoxRef;
         private System.Windows.Forms.Label labelFortitudebonus;
-        private System.Windows.Forms.NumericUpDown numericUpDownFort;
+        private System.Windows.Forms.TextBox textBoxFort;
         private System.Windows.Forms.Label labelMaxDex;
-        private System.Windows.Forms.NumericUpDown numericUpDownMaxDex;
+        private System.Windows.Forms.TextBox textBoxMaxDex;
         private System.Windows.Forms.Label labelSkills;
         private System.Windows.Forms.TextBox textBoxSkills;
         private System.Windows.Forms.Label labelSkillbonus;
-        private System.Windows.Forms.NumericUpDown numericUpDownSkillBonus;
+        private System.Windows.Forms.TextBox textBoxSkillBonus;
         private System.Windows.Forms.Label labelAbility;
         private System.Windows.Forms.TextBox textBoxAbility;
         private System.Windows.Forms.Label labelAbilitybonus;
-        private System.Windows.Forms.NumericUpDown numericUpDownAbilityBonus;
+        private System.Windows.Forms.TextBox textBoxAbilityBonus;
         private System.Windows.Forms.Button buttonChange;
         private System.Windows.Forms.TextBox textBoxInfo;
         private System.Windows.Forms.Panel panel1;

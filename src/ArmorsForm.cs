@@ -40,14 +40,14 @@ namespace SWSE_GM_Util
             Armor armor = listBoxArmors.SelectedItem as Armor;
             if (armor == null) return;
             textBoxName.Text = armor.Name;
-            numericUpDownACP.Value = armor.ACP;
-            numericUpDownRef.Value = armor.RefBonus;
-            numericUpDownFort.Value = armor.FortBonus;
-            numericUpDownMaxDex.Value = armor.MaxDex;
+            textBoxACP.Text = armor.ACP.ToString();
+            textBoxRef.Text = armor.RefBonus.ToString();
+            textBoxFort.Text = armor.FortBonus.ToString();
+            textBoxMaxDex.Text = armor.MaxDex.ToString();
             textBoxSkills.Text = armor.Skills;
-            numericUpDownSkillBonus.Value = armor.SkillBonus;
+            textBoxSkillBonus.Text = armor.SkillBonus.ToString();
             textBoxAbility.Text = armor.Ability;
-            numericUpDownAbilityBonus.Value = armor.AbilityBonus;
+            textBoxAbilityBonus.Text = armor.AbilityBonus.ToString();
             textBoxInfo.Text = armor.Info;
         }
 
@@ -75,9 +75,9 @@ namespace SWSE_GM_Util
         {
             Armor armor = listBoxArmors.SelectedItem as Armor;
             if (armor == null) return;
-            armor.Change(textBoxName.Text, (int)numericUpDownACP.Value, (int)numericUpDownRef.Value,
-                         (int)numericUpDownFort.Value, (int)numericUpDownMaxDex.Value, textBoxSkills.Text,
-                         (int)numericUpDownSkillBonus.Value, textBoxAbility.Text, (int)numericUpDownAbilityBonus.Value);
+            armor.Change(textBoxName.Text, textBoxACP.Text.Convi(), textBoxRef.Text.Convi(),
+                         textBoxFort.Text.Convi(), textBoxMaxDex.Text.Convi(), textBoxSkills.Text,
+                         textBoxSkillBonus.Text.Convi(), textBoxAbility.Text, textBoxAbilityBonus.Text.Convi());
             UpdateList(listBoxArmors.SelectedIndex);
         }
 

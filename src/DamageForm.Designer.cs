@@ -17,34 +17,27 @@ namespace SWSE_GM_Util
         {
             this.labelStatus = new System.Windows.Forms.Label();
             this.labelDamage = new System.Windows.Forms.Label();
-            this.numericUpDownDamage = new System.Windows.Forms.NumericUpDown();
+            this.textBoxDamage = new System.Windows.Forms.TextBox();
             this.labelMultiplier = new System.Windows.Forms.Label();
-            this.numericUpDownMultiplier = new System.Windows.Forms.NumericUpDown();
+            this.textBoxMultiplier = new System.Windows.Forms.TextBox();
             this.labelConditionSteps = new System.Windows.Forms.Label();
-            this.numericUpDownConditionSteps = new System.Windows.Forms.NumericUpDown();
+            this.textBoxConditionSteps = new System.Windows.Forms.TextBox();
             this.labelReduceTreshold = new System.Windows.Forms.Label();
-            this.numericUpDownReduceTreshold = new System.Windows.Forms.NumericUpDown();
+            this.textBoxReduceTreshold = new System.Windows.Forms.TextBox();
             this.labelPenetrateDR = new System.Windows.Forms.Label();
-            this.numericUpDownPenetrateDR = new System.Windows.Forms.NumericUpDown();
+            this.textBoxPenetrateDR = new System.Windows.Forms.TextBox();
             this.checkBoxIgnoreDR = new System.Windows.Forms.CheckBox();
             this.labelPenetrateSR = new System.Windows.Forms.Label();
-            this.numericUpDownPenetrateSR = new System.Windows.Forms.NumericUpDown();
+            this.textBoxPenetrateSR = new System.Windows.Forms.TextBox();
             this.checkBoxIgnoreSR = new System.Windows.Forms.CheckBox();
             this.labelShieldDamage = new System.Windows.Forms.Label();
-            this.numericUpDownShieldDamage = new System.Windows.Forms.NumericUpDown();
+            this.textBoxShieldDamage = new System.Windows.Forms.TextBox();
             this.checkBoxStun = new System.Windows.Forms.CheckBox();
             this.textBoxReport = new System.Windows.Forms.TextBox();
             this.panel1 = new System.Windows.Forms.Panel();
             this.buttonApply = new System.Windows.Forms.Button();
             this.buttonUndo = new System.Windows.Forms.Button();
             this.buttonClose = new System.Windows.Forms.Button();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownDamage)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownMultiplier)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownConditionSteps)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownReduceTreshold)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownPenetrateDR)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownPenetrateSR)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownShieldDamage)).BeginInit();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -66,17 +59,12 @@ namespace SWSE_GM_Util
             this.labelDamage.TabIndex = 0;
             this.labelDamage.Text = "Damage";
             // 
-            // numericUpDownDamage
+            // textBoxDamage
             // 
-            this.numericUpDownDamage.Location = new System.Drawing.Point(130, 36);
-            this.numericUpDownDamage.Maximum = new decimal(new int[] {
-            10000,
-            0,
-            0,
-            0});
-            this.numericUpDownDamage.Name = "numericUpDownDamage";
-            this.numericUpDownDamage.Size = new System.Drawing.Size(60, 20);
-            this.numericUpDownDamage.TabIndex = 1;
+            this.textBoxDamage.Location = new System.Drawing.Point(130, 36);
+            this.textBoxDamage.Name = "textBoxDamage";
+            this.textBoxDamage.Size = new System.Drawing.Size(60, 20);
+            this.textBoxDamage.TabIndex = 1;
             // 
             // labelMultiplier
             // 
@@ -87,28 +75,13 @@ namespace SWSE_GM_Util
             this.labelMultiplier.TabIndex = 2;
             this.labelMultiplier.Text = "Multiplier";
             // 
-            // numericUpDownMultiplier
+            // textBoxMultiplier
             // 
-            this.numericUpDownMultiplier.DecimalPlaces = 1;
-            this.numericUpDownMultiplier.Increment = new decimal(new int[] {
-            5,
-            0,
-            0,
-            65536});
-            this.numericUpDownMultiplier.Location = new System.Drawing.Point(130, 62);
-            this.numericUpDownMultiplier.Maximum = new decimal(new int[] {
-            10,
-            0,
-            0,
-            0});
-            this.numericUpDownMultiplier.Name = "numericUpDownMultiplier";
-            this.numericUpDownMultiplier.Size = new System.Drawing.Size(60, 20);
-            this.numericUpDownMultiplier.TabIndex = 3;
-            this.numericUpDownMultiplier.Value = new decimal(new int[] {
-            1,
-            0,
-            0,
-            0});
+            this.textBoxMultiplier.Location = new System.Drawing.Point(130, 62);
+            this.textBoxMultiplier.Name = "textBoxMultiplier";
+            this.textBoxMultiplier.Size = new System.Drawing.Size(60, 20);
+            this.textBoxMultiplier.TabIndex = 3;
+            this.textBoxMultiplier.Text = "1";
             // 
             // labelConditionSteps
             // 
@@ -119,22 +92,13 @@ namespace SWSE_GM_Util
             this.labelConditionSteps.TabIndex = 4;
             this.labelConditionSteps.Text = "Condition steps";
             // 
-            // numericUpDownConditionSteps
+            // textBoxConditionSteps
             // 
-            this.numericUpDownConditionSteps.Location = new System.Drawing.Point(130, 88);
-            this.numericUpDownConditionSteps.Maximum = new decimal(new int[] {
-            5,
-            0,
-            0,
-            0});
-            this.numericUpDownConditionSteps.Name = "numericUpDownConditionSteps";
-            this.numericUpDownConditionSteps.Size = new System.Drawing.Size(60, 20);
-            this.numericUpDownConditionSteps.TabIndex = 5;
-            this.numericUpDownConditionSteps.Value = new decimal(new int[] {
-            1,
-            0,
-            0,
-            0});
+            this.textBoxConditionSteps.Location = new System.Drawing.Point(130, 88);
+            this.textBoxConditionSteps.Name = "textBoxConditionSteps";
+            this.textBoxConditionSteps.Size = new System.Drawing.Size(60, 20);
+            this.textBoxConditionSteps.TabIndex = 5;
+            this.textBoxConditionSteps.Text = "1";
             // 
             // labelReduceTreshold
             // 
@@ -145,17 +109,12 @@ namespace SWSE_GM_Util
             this.labelReduceTreshold.TabIndex = 6;
             this.labelReduceTreshold.Text = "Threshold reduction";
             // 
-            // numericUpDownReduceTreshold
+            // textBoxReduceTreshold
             // 
-            this.numericUpDownReduceTreshold.Location = new System.Drawing.Point(130, 114);
-            this.numericUpDownReduceTreshold.Maximum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            0});
-            this.numericUpDownReduceTreshold.Name = "numericUpDownReduceTreshold";
-            this.numericUpDownReduceTreshold.Size = new System.Drawing.Size(60, 20);
-            this.numericUpDownReduceTreshold.TabIndex = 7;
+            this.textBoxReduceTreshold.Location = new System.Drawing.Point(130, 114);
+            this.textBoxReduceTreshold.Name = "textBoxReduceTreshold";
+            this.textBoxReduceTreshold.Size = new System.Drawing.Size(60, 20);
+            this.textBoxReduceTreshold.TabIndex = 7;
             // 
             // labelPenetrateDR
             // 
@@ -166,17 +125,12 @@ namespace SWSE_GM_Util
             this.labelPenetrateDR.TabIndex = 8;
             this.labelPenetrateDR.Text = "DR penetration";
             // 
-            // numericUpDownPenetrateDR
+            // textBoxPenetrateDR
             // 
-            this.numericUpDownPenetrateDR.Location = new System.Drawing.Point(130, 140);
-            this.numericUpDownPenetrateDR.Maximum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            0});
-            this.numericUpDownPenetrateDR.Name = "numericUpDownPenetrateDR";
-            this.numericUpDownPenetrateDR.Size = new System.Drawing.Size(60, 20);
-            this.numericUpDownPenetrateDR.TabIndex = 9;
+            this.textBoxPenetrateDR.Location = new System.Drawing.Point(130, 140);
+            this.textBoxPenetrateDR.Name = "textBoxPenetrateDR";
+            this.textBoxPenetrateDR.Size = new System.Drawing.Size(60, 20);
+            this.textBoxPenetrateDR.TabIndex = 9;
             // 
             // checkBoxIgnoreDR
             // 
@@ -197,17 +151,12 @@ namespace SWSE_GM_Util
             this.labelPenetrateSR.TabIndex = 11;
             this.labelPenetrateSR.Text = "SR penetration";
             // 
-            // numericUpDownPenetrateSR
+            // textBoxPenetrateSR
             // 
-            this.numericUpDownPenetrateSR.Location = new System.Drawing.Point(130, 166);
-            this.numericUpDownPenetrateSR.Maximum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            0});
-            this.numericUpDownPenetrateSR.Name = "numericUpDownPenetrateSR";
-            this.numericUpDownPenetrateSR.Size = new System.Drawing.Size(60, 20);
-            this.numericUpDownPenetrateSR.TabIndex = 12;
+            this.textBoxPenetrateSR.Location = new System.Drawing.Point(130, 166);
+            this.textBoxPenetrateSR.Name = "textBoxPenetrateSR";
+            this.textBoxPenetrateSR.Size = new System.Drawing.Size(60, 20);
+            this.textBoxPenetrateSR.TabIndex = 12;
             // 
             // checkBoxIgnoreSR
             // 
@@ -228,17 +177,12 @@ namespace SWSE_GM_Util
             this.labelShieldDamage.TabIndex = 14;
             this.labelShieldDamage.Text = "Shield damage";
             // 
-            // numericUpDownShieldDamage
+            // textBoxShieldDamage
             // 
-            this.numericUpDownShieldDamage.Location = new System.Drawing.Point(130, 192);
-            this.numericUpDownShieldDamage.Maximum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            0});
-            this.numericUpDownShieldDamage.Name = "numericUpDownShieldDamage";
-            this.numericUpDownShieldDamage.Size = new System.Drawing.Size(60, 20);
-            this.numericUpDownShieldDamage.TabIndex = 15;
+            this.textBoxShieldDamage.Location = new System.Drawing.Point(130, 192);
+            this.textBoxShieldDamage.Name = "textBoxShieldDamage";
+            this.textBoxShieldDamage.Size = new System.Drawing.Size(60, 20);
+            this.textBoxShieldDamage.TabIndex = 15;
             // 
             // checkBoxStun
             // 
@@ -312,33 +256,26 @@ namespace SWSE_GM_Util
             this.ClientSize = new System.Drawing.Size(490, 276);
             this.Controls.Add(this.labelStatus);
             this.Controls.Add(this.labelDamage);
-            this.Controls.Add(this.numericUpDownDamage);
+            this.Controls.Add(this.textBoxDamage);
             this.Controls.Add(this.labelMultiplier);
-            this.Controls.Add(this.numericUpDownMultiplier);
+            this.Controls.Add(this.textBoxMultiplier);
             this.Controls.Add(this.labelConditionSteps);
-            this.Controls.Add(this.numericUpDownConditionSteps);
+            this.Controls.Add(this.textBoxConditionSteps);
             this.Controls.Add(this.labelReduceTreshold);
-            this.Controls.Add(this.numericUpDownReduceTreshold);
+            this.Controls.Add(this.textBoxReduceTreshold);
             this.Controls.Add(this.labelPenetrateDR);
-            this.Controls.Add(this.numericUpDownPenetrateDR);
+            this.Controls.Add(this.textBoxPenetrateDR);
             this.Controls.Add(this.checkBoxIgnoreDR);
             this.Controls.Add(this.labelPenetrateSR);
-            this.Controls.Add(this.numericUpDownPenetrateSR);
+            this.Controls.Add(this.textBoxPenetrateSR);
             this.Controls.Add(this.checkBoxIgnoreSR);
             this.Controls.Add(this.labelShieldDamage);
-            this.Controls.Add(this.numericUpDownShieldDamage);
+            this.Controls.Add(this.textBoxShieldDamage);
             this.Controls.Add(this.checkBoxStun);
             this.Controls.Add(this.textBoxReport);
             this.Controls.Add(this.panel1);
             this.Name = "DamageForm";
             this.Text = "Damage";
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownDamage)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownMultiplier)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownConditionSteps)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownReduceTreshold)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownPenetrateDR)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownPenetrateSR)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownShieldDamage)).EndInit();
             this.panel1.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -347,21 +284,21 @@ namespace SWSE_GM_Util
 
         private System.Windows.Forms.Label labelStatus;
         private System.Windows.Forms.Label labelDamage;
-        private System.Windows.Forms.NumericUpDown numericUpDownDamage;
+        private System.Windows.Forms.TextBox textBoxDamage;
         private System.Windows.Forms.Label labelMultiplier;
-        private System.Windows.Forms.NumericUpDown numericUpDownMultiplier;
+        private System.Windows.Forms.TextBox textBoxMultiplier;
         private System.Windows.Forms.Label labelConditionSteps;
-        private System.Windows.Forms.NumericUpDown numericUpDownConditionSteps;
+        private System.Windows.Forms.TextBox textBoxConditionSteps;
         private System.Windows.Forms.Label labelReduceTreshold;
-        private System.Windows.Forms.NumericUpDown numericUpDownReduceTreshold;
+        private System.Windows.Forms.TextBox textBoxReduceTreshold;
         private System.Windows.Forms.Label labelPenetrateDR;
-        private System.Windows.Forms.NumericUpDown numericUpDownPenetrateDR;
+        private System.Windows.Forms.TextBox textBoxPenetrateDR;
         private System.Windows.Forms.CheckBox checkBoxIgnoreDR;
         private System.Windows.Forms.Label labelPenetrateSR;
-        private System.Windows.Forms.NumericUpDown numericUpDownPenetrateSR;
+        private System.Windows.Forms.TextBox textBoxPenetrateSR;
         private System.Windows.Forms.CheckBox checkBoxIgnoreSR;
         private System.Windows.Forms.Label labelShieldDamage;
-        private System.Windows.Forms.NumericUpDown numericUpDownShieldDamage;
+        private System.Windows.Forms.TextBox textBoxShieldDamage;
         private System.Windows.Forms.CheckBox checkBoxStun;
         private System.Windows.Forms.TextBox textBoxReport;
         private System.Windows.Forms.Panel panel1;

@@ -37,15 +37,15 @@ namespace SWSE_GM_Util
         /// </summary>
         private void buttonApply_Click(object sender, EventArgs e)
         {
-            textBoxReport.Text = Participant.TakeDamage((int)numericUpDownDamage.Value,
-                (double)numericUpDownMultiplier.Value,
-                (int)numericUpDownConditionSteps.Value,
-                (int)numericUpDownReduceTreshold.Value,
-                (int)numericUpDownPenetrateDR.Value,
+            textBoxReport.Text = Participant.TakeDamage(textBoxDamage.Text.Convi(),
+                textBoxMultiplier.Text.Convd(),
+                textBoxConditionSteps.Text.Convi(),
+                textBoxReduceTreshold.Text.Convi(),
+                textBoxPenetrateDR.Text.Convi(),
                 checkBoxIgnoreDR.Checked,
-                (int)numericUpDownPenetrateSR.Value,
+                textBoxPenetrateSR.Text.Convi(),
                 checkBoxIgnoreSR.Checked,
-                (int)numericUpDownShieldDamage.Value,
+                textBoxShieldDamage.Text.Convi(),
                 checkBoxStun.Checked);
             UpdateStatus();
         }

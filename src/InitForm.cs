@@ -13,7 +13,7 @@ namespace SWSE_GM_Util
         /// The participants on manual initiative, each with the box at the same index in Boxes.
         /// </summary>
         private List<Participant.Participant> Participants;
-        private List<NumericUpDown> Boxes;
+        private List<TextBox> Boxes;
 
         /// <summary>
         /// One row for each participant on manual initiative: its name and initiative modifier, and a
@@ -24,7 +24,7 @@ namespace SWSE_GM_Util
             InitializeComponent();
             this.Combat = combat;
             Participants = combat.participants.FindAll(p => p.ManualInit);
-            Boxes = new List<NumericUpDown>();
+            Boxes = new List<TextBox>();
             for (int i = 0; i < Participants.Count; i++)
             {
                 var label = new Label
@@ -33,13 +33,11 @@ namespace SWSE_GM_Util
                     Location = new Point(8, 22 + i * 26),
                     Text = Participants[i].Name + " (" + (Participants[i].InitMod < 0 ? "" : "+") + Participants[i].InitMod + ")"
                 };
-                var box = new NumericUpDown
+                var box = new TextBox
                 {
                     Location = new Point(200, 20 + i * 26),
                     Size = new System.Drawing.Size(55, 20),
-                    Minimum = -100,
-                    Maximum = 100,
-                    Value = Participants[i].InitRoll
+                    Text = Participants[i].InitRoll.ToString()
                 };
                 groupBoxInitiative.Controls.Add(label);
                 groupBoxInitiative.Controls.Add(box);
@@ -64,7 +62,7 @@ namespace SWSE_GM_Util
         private void buttonOK_Click(object sender, EventArgs e)
         {
             for (int i = 0; i < Participants.Count; i++)
-                Participants[i].Initiative = (int)Boxes[i].Value;
+                Participants[i].Initiative = Boxes[i].Text.Convi();
             Combat.Activecharacter = -1;
             Combat.SortParticipants();
             Combat.NextParticipant();

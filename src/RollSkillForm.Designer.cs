@@ -18,11 +18,11 @@ namespace SWSE_GM_Util
             this.labelSkill = new System.Windows.Forms.Label();
             this.comboBoxSkill = new System.Windows.Forms.ComboBox();
             this.labelDC = new System.Windows.Forms.Label();
-            this.numericUpDownDC = new System.Windows.Forms.NumericUpDown();
+            this.textBoxDC = new System.Windows.Forms.TextBox();
             this.labelCircumstance = new System.Windows.Forms.Label();
             this.comboBoxCircumstance = new System.Windows.Forms.ComboBox();
             this.labelMod = new System.Windows.Forms.Label();
-            this.numericUpDownMod = new System.Windows.Forms.NumericUpDown();
+            this.textBoxMod = new System.Windows.Forms.TextBox();
             this.labelType = new System.Windows.Forms.Label();
             this.comboBoxType = new System.Windows.Forms.ComboBox();
             this.checkBoxInactive = new System.Windows.Forms.CheckBox();
@@ -35,8 +35,6 @@ namespace SWSE_GM_Util
             this.columnHeaderMod = new System.Windows.Forms.ColumnHeader();
             this.columnHeaderTotal = new System.Windows.Forms.ColumnHeader();
             this.columnHeaderResult = new System.Windows.Forms.ColumnHeader();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownDC)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownMod)).BeginInit();
             this.SuspendLayout();
             // 
             // labelSkill
@@ -66,12 +64,12 @@ namespace SWSE_GM_Util
             this.labelDC.TabIndex = 2;
             this.labelDC.Text = "DC";
             // 
-            // numericUpDownDC
+            // textBoxDC
             // 
-            this.numericUpDownDC.Location = new System.Drawing.Point(90, 39);
-            this.numericUpDownDC.Name = "numericUpDownDC";
-            this.numericUpDownDC.Size = new System.Drawing.Size(60, 20);
-            this.numericUpDownDC.TabIndex = 3;
+            this.textBoxDC.Location = new System.Drawing.Point(90, 39);
+            this.textBoxDC.Name = "textBoxDC";
+            this.textBoxDC.Size = new System.Drawing.Size(60, 20);
+            this.textBoxDC.TabIndex = 3;
             // 
             // labelCircumstance
             // 
@@ -100,17 +98,12 @@ namespace SWSE_GM_Util
             this.labelMod.TabIndex = 6;
             this.labelMod.Text = "Modifier";
             // 
-            // numericUpDownMod
+            // textBoxMod
             // 
-            this.numericUpDownMod.Location = new System.Drawing.Point(90, 92);
-            this.numericUpDownMod.Minimum = new decimal(new int[] {
-            100,
-            0,
-            0,
-            -2147483648});
-            this.numericUpDownMod.Name = "numericUpDownMod";
-            this.numericUpDownMod.Size = new System.Drawing.Size(60, 20);
-            this.numericUpDownMod.TabIndex = 7;
+            this.textBoxMod.Location = new System.Drawing.Point(90, 92);
+            this.textBoxMod.Name = "textBoxMod";
+            this.textBoxMod.Size = new System.Drawing.Size(60, 20);
+            this.textBoxMod.TabIndex = 7;
             // 
             // labelType
             // 
@@ -228,18 +221,16 @@ namespace SWSE_GM_Util
             this.Controls.Add(this.checkBoxInactive);
             this.Controls.Add(this.comboBoxType);
             this.Controls.Add(this.labelType);
-            this.Controls.Add(this.numericUpDownMod);
+            this.Controls.Add(this.textBoxMod);
             this.Controls.Add(this.labelMod);
             this.Controls.Add(this.comboBoxCircumstance);
             this.Controls.Add(this.labelCircumstance);
-            this.Controls.Add(this.numericUpDownDC);
+            this.Controls.Add(this.textBoxDC);
             this.Controls.Add(this.labelDC);
             this.Controls.Add(this.comboBoxSkill);
             this.Controls.Add(this.labelSkill);
             this.Name = "RollSkillForm";
             this.Text = "Roll Skill";
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownDC)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownMod)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -247,11 +238,11 @@ namespace SWSE_GM_Util
         private System.Windows.Forms.Label labelSkill;
         private System.Windows.Forms.ComboBox comboBoxSkill;
         private System.Windows.Forms.Label labelDC;
-        private System.Windows.Forms.NumericUpDown numericUpDownDC;
+        private System.Windows.Forms.TextBox textBoxDC;
         private System.Windows.Forms.Label labelCircumstance;
         private System.Windows.Forms.ComboBox comboBoxCircumstance;
         private System.Windows.Forms.Label labelMod;
-        private System.Windows.Forms.NumericUpDown numericUpDownMod;
+        private System.Windows.Forms.TextBox textBoxMod;
         private System.Windows.Forms.Label labelType;
         private System.Windows.Forms.ComboBox comboBoxType;
         private System.Windows.Forms.CheckBox checkBoxInactive;

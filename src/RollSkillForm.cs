@@ -46,9 +46,9 @@ namespace SWSE_GM_Util
         private void LoadData()
         {
             comboBoxSkill.SelectedIndex = (int)SaveRolls.SkillName;
-            numericUpDownDC.Value = SaveRolls.DC;
+            textBoxDC.Text = SaveRolls.DC.ToString();
             comboBoxCircumstance.SelectedIndex = SaveRolls.Circumstance;
-            numericUpDownMod.Value = SaveRolls.Mod;
+            textBoxMod.Text = SaveRolls.Mod.ToString();
             comboBoxType.SelectedIndex = (int)SaveRolls.Type;
             checkBoxInactive.Checked = SaveRolls.Inactive;
             checkBoxSort.Checked = SaveRolls.Sort;
@@ -58,7 +58,7 @@ namespace SWSE_GM_Util
         {
             SaveRolls.Change((Skill.Name)comboBoxSkill.SelectedIndex, checkBoxSort.Checked,
                 (Participant.Type)comboBoxType.SelectedIndex, checkBoxInactive.Checked,
-                (int)numericUpDownDC.Value, comboBoxCircumstance.SelectedIndex, (int)numericUpDownMod.Value);
+                textBoxDC.Text.Convi(), comboBoxCircumstance.SelectedIndex, textBoxMod.Text.Convi());
         }
 
         /// <summary>

@@ -205,8 +205,8 @@ namespace SWSE_GM_Util
 
         /// <summary>
         /// Shared Click handler for all training buttons, matched by control Name in the same way
-        /// as the bonus boxes. Each click only increments Training. No decrement or upper limit
-        /// appears here, so an accidental click cannot be undone from this form.
+        /// as the bonus boxes. Each click steps Training on: Untrained, Trained, Focus, then
+        /// Untrained again (CharacterSkill.Training wraps past Focus).
         /// </summary>
         private void buttonTrained_Click(object sender, EventArgs e)
         {

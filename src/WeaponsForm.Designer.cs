@@ -24,9 +24,9 @@ namespace SWSE_GM_Util
             this.labelName = new System.Windows.Forms.Label();
             this.textBoxName = new System.Windows.Forms.TextBox();
             this.labelAttack = new System.Windows.Forms.Label();
-            this.numericUpDownAttack = new System.Windows.Forms.NumericUpDown();
+            this.textBoxAttack = new System.Windows.Forms.TextBox();
             this.labelMiscDamage = new System.Windows.Forms.Label();
-            this.numericUpDownMiscDamage = new System.Windows.Forms.NumericUpDown();
+            this.textBoxMiscDamage = new System.Windows.Forms.TextBox();
             this.labelDamage = new System.Windows.Forms.Label();
             this.textBoxDamage = new System.Windows.Forms.TextBox();
             this.labelStun = new System.Windows.Forms.Label();
@@ -40,8 +40,6 @@ namespace SWSE_GM_Util
             this.panel1 = new System.Windows.Forms.Panel();
             this.buttonClose = new System.Windows.Forms.Button();
             this.groupBoxWeapon.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownAttack)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownMiscDamage)).BeginInit();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -100,9 +98,9 @@ namespace SWSE_GM_Util
             this.groupBoxWeapon.Controls.Add(this.labelName);
             this.groupBoxWeapon.Controls.Add(this.textBoxName);
             this.groupBoxWeapon.Controls.Add(this.labelAttack);
-            this.groupBoxWeapon.Controls.Add(this.numericUpDownAttack);
+            this.groupBoxWeapon.Controls.Add(this.textBoxAttack);
             this.groupBoxWeapon.Controls.Add(this.labelMiscDamage);
-            this.groupBoxWeapon.Controls.Add(this.numericUpDownMiscDamage);
+            this.groupBoxWeapon.Controls.Add(this.textBoxMiscDamage);
             this.groupBoxWeapon.Controls.Add(this.labelDamage);
             this.groupBoxWeapon.Controls.Add(this.textBoxDamage);
             this.groupBoxWeapon.Controls.Add(this.labelStun);
@@ -144,22 +142,12 @@ namespace SWSE_GM_Util
             this.labelAttack.TabIndex = 2;
             this.labelAttack.Text = "Attack bonus";
             // 
-            // numericUpDownAttack
+            // textBoxAttack
             // 
-            this.numericUpDownAttack.Location = new System.Drawing.Point(90, 46);
-            this.numericUpDownAttack.Maximum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            0});
-            this.numericUpDownAttack.Minimum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            -2147483648});
-            this.numericUpDownAttack.Name = "numericUpDownAttack";
-            this.numericUpDownAttack.Size = new System.Drawing.Size(50, 20);
-            this.numericUpDownAttack.TabIndex = 3;
+            this.textBoxAttack.Location = new System.Drawing.Point(90, 46);
+            this.textBoxAttack.Name = "textBoxAttack";
+            this.textBoxAttack.Size = new System.Drawing.Size(50, 20);
+            this.textBoxAttack.TabIndex = 3;
             // 
             // labelMiscDamage
             // 
@@ -170,22 +158,12 @@ namespace SWSE_GM_Util
             this.labelMiscDamage.TabIndex = 4;
             this.labelMiscDamage.Text = "Damage bonus";
             // 
-            // numericUpDownMiscDamage
+            // textBoxMiscDamage
             // 
-            this.numericUpDownMiscDamage.Location = new System.Drawing.Point(265, 46);
-            this.numericUpDownMiscDamage.Maximum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            0});
-            this.numericUpDownMiscDamage.Minimum = new decimal(new int[] {
-            1000,
-            0,
-            0,
-            -2147483648});
-            this.numericUpDownMiscDamage.Name = "numericUpDownMiscDamage";
-            this.numericUpDownMiscDamage.Size = new System.Drawing.Size(50, 20);
-            this.numericUpDownMiscDamage.TabIndex = 5;
+            this.textBoxMiscDamage.Location = new System.Drawing.Point(265, 46);
+            this.textBoxMiscDamage.Name = "textBoxMiscDamage";
+            this.textBoxMiscDamage.Size = new System.Drawing.Size(50, 20);
+            this.textBoxMiscDamage.TabIndex = 5;
             // 
             // labelDamage
             // 
@@ -314,8 +292,6 @@ namespace SWSE_GM_Util
             this.Text = "Weapons";
             this.groupBoxWeapon.ResumeLayout(false);
             this.groupBoxWeapon.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownAttack)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownMiscDamage)).EndInit();
             this.panel1.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -330,9 +306,9 @@ namespace SWSE_GM_Util
         private System.Windows.Forms.Label labelName;
         private System.Windows.Forms.TextBox textBoxName;
         private System.Windows.Forms.Label labelAttack;
-        private System.Windows.Forms.NumericUpDown numericUpDownAttack;
+        private System.Windows.Forms.TextBox textBoxAttack;
         private System.Windows.Forms.Label labelMiscDamage;
-        private System.Windows.Forms.NumericUpDown numericUpDownMiscDamage;
+        private System.Windows.Forms.TextBox textBoxMiscDamage;
         private System.Windows.Forms.Label labelDamage;
         private System.Windows.Forms.TextBox textBoxDamage;
         private System.Windows.Forms.Label labelStun;

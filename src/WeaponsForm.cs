@@ -63,8 +63,8 @@ namespace SWSE_GM_Util
                 return;
             }
             textBoxName.Text = weapon.Name;
-            numericUpDownAttack.Value = participant.WeaponAttackBonus(weapon);
-            numericUpDownMiscDamage.Value = weapon.MiscDamageBonus;
+            textBoxAttack.Text = participant.WeaponAttackBonus(weapon).ToString();
+            textBoxMiscDamage.Text = weapon.MiscDamageBonus.ToString();
             textBoxDamage.Text = weapon.WeaponDamage;
             textBoxStun.Text = weapon.WeaponStun;
             checkBoxDexModAB.Checked = weapon.DexModAB;
@@ -86,9 +86,9 @@ namespace SWSE_GM_Util
             int shownAttack = participant.WeaponAttackBonus(weapon);
             string damage = textBoxDamage.Text == weapon.WeaponModel.Damage ? "" : textBoxDamage.Text;
             string stun = textBoxStun.Text == weapon.WeaponModel.Stun ? "" : textBoxStun.Text;
-            weapon.Change(textBoxName.Text, weapon.MiscAttackBonus, damage, stun, checkBoxDexModAB.Checked, checkBoxDexModDam.Checked, checkBoxDoubleStr.Checked, (int)numericUpDownMiscDamage.Value);
-            if (numericUpDownAttack.Value != shownAttack)
-                weapon.OverrideAttackBonus((int)numericUpDownAttack.Value, participant.WeaponAttackBonus(weapon) - weapon.MiscAttackBonus);
+            weapon.Change(textBoxName.Text, weapon.MiscAttackBonus, damage, stun, checkBoxDexModAB.Checked, checkBoxDexModDam.Checked, checkBoxDoubleStr.Checked, textBoxMiscDamage.Text.Convi());
+            if (textBoxAttack.Text.Convi() != shownAttack)
+                weapon.OverrideAttackBonus(textBoxAttack.Text.Convi(), participant.WeaponAttackBonus(weapon) - weapon.MiscAttackBonus);
         }
 
         private void listBoxWeapons_SelectedIndexChanged(object sender, EventArgs e)

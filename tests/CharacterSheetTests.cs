@@ -21,6 +21,7 @@ namespace SWSE_GM_Util.Tests
             Character c = new Character("Name", TestData.Main);
             CharacterForm form = new CharacterForm(c, TestData.Main);
             form.Show();
+            Assert.Equal("6", Field<TextBox>(form, "textBoxSpeed").Text);
             int reflex = c.ReflexDefence;
             Field<TextBox>(form, "textBoxName").Text = "Kara";
             Field<TextBox>(form, "textBoxDex").Text = (c.GetAbilityScore(Ability.Name.DEX) + 4).ToString();
@@ -43,6 +44,11 @@ namespace SWSE_GM_Util.Tests
             Field<TextBox>(form, "textBoxSteBonus").Text = "2";
             Assert.Equal(stealth + 7, c.SkillModifier(Skill.Name.Stealth));
             Assert.Equal((stealth + 7).ToString(), Field<TextBox>(form, "textBoxSteScore").Text);
+            // Focus, then past Focus back to Untrained.
+            Field<Button>(form, "buttonSte").PerformClick();
+            Field<Button>(form, "buttonSte").PerformClick();
+            Assert.Equal("Untrained", Field<Button>(form, "buttonSte").Text);
+            Assert.Equal(stealth + 2, c.SkillModifier(Skill.Name.Stealth));
             form.Close();
         }
 
@@ -91,7 +97,7 @@ namespace SWSE_GM_Util.Tests
             c.ChosenArmor = 1;
             Assert.Equal(10 + light.RefBonus + Math.Min(4, light.MaxDex), c.ReflexDefence);
             Field<ListBox>(form, "listBoxArmors").SelectedIndex = 1;
-            Field<NumericUpDown>(form, "numericUpDownMaxDex").Value = 1;
+            Field<TextBox>(form, "textBoxMaxDex").Text = "1";
             Click(form, "buttonChange_Click");
             Assert.Equal(1, c.AbilityModifier(Ability.Name.DEX));
             Assert.Equal(10 + light.RefBonus + 1, c.ReflexDefence);

@@ -99,7 +99,7 @@ namespace SWSE_GM_Util.Tests
             c.HitPoints = 30;
             using (var form = new DamageForm(c))
             {
-                Field<NumericUpDown>(form, "numericUpDownDamage").Value = 7;
+                Field<TextBox>(form, "textBoxDamage").Text = "7";
                 Click(form, "buttonApply_Click");
                 Assert.Equal(23, c.HitPoints);
                 Assert.Contains("7 hitpoints of damage", Field<TextBox>(form, "textBoxReport").Text);
@@ -122,7 +122,7 @@ namespace SWSE_GM_Util.Tests
             combat.participants.AddRange(new[] { rolled, manual });
             using (var form = new InitForm(combat))
             {
-                Field<List<NumericUpDown>>(form, "Boxes")[0].Value = 17;
+                Field<List<TextBox>>(form, "Boxes")[0].Text = "17";
                 Click(form, "buttonOK_Click");
             }
             Assert.Equal(17, manual.Initiative);

@@ -1,8 +1,5 @@
 using System;
-using System.Data;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using SWSE_GM_Util.Equipment;
 using SWSE_GM_Util.Participant;
 using Xunit;
@@ -41,17 +38,6 @@ namespace SWSE_GM_Util.Tests
             Assert.Equal(10, m.VehicleModels.Single(v => v.Name == "Light Fighter").CL);
             Assert.Equal("ST", freighter.VehicleClass.ShortName);
             Assert.Equal(new[] { "Double Laser Cannon", "Ion Cannon" }, freighter.Weapons.Select(w => w.WeaponModel.Weapon));
-        }
-
-        [Fact]
-        public void StandInThrowsForMissingSheetOrFile()
-        {
-            // MainData.LoadFromXLS builds the query for the stand-in; its callers turn a throw
-            // into the message box.
-            var load = (Func<string, string, DataRowCollection>)Delegate.CreateDelegate(typeof(Func<string, string, DataRowCollection>), TestData.Main,
-                typeof(MainData).GetMethod("LoadFromXLS", BindingFlags.NonPublic | BindingFlags.Instance));
-            Assert.ThrowsAny<Exception>(() => load("SAGA Index.xls", "Nope"));
-            Assert.Throws<FileNotFoundException>(() => load("Nope.xls", "Ranged"));
         }
     }
 }

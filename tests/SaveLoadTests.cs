@@ -19,9 +19,6 @@ namespace SWSE_GM_Util.Tests
             pilot.AddTrait(m.Traits.First(t => t.Name == "Weapon Focus (pistols)"));
             pilot.AddTrait(m.Traits.First(t => t.Name == "Weapon Proficiency (pistols)"), true, false, null);
             Character gunner = new Character("Gunner", m);
-            // The sheet fills speeds from the species; FromXML does so for a character saved without.
-            pilot.Species.ChangeSpeed(pilot.speeds);
-            gunner.Species.ChangeSpeed(gunner.speeds);
             Vehicle ship = new Vehicle("Ship", m);
             ship.CrewList.AddCrew(pilot, CrewRole.Pilot);
             ship.CrewList.AddCrew(gunner, CrewRole.Gunner);

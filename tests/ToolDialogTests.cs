@@ -36,9 +36,9 @@ namespace SWSE_GM_Util.Tests
             var form = new RollSkillForm(list, saved);
             form.Show();
             Field<ComboBox>(form, "comboBoxSkill").SelectedIndex = (int)Name.Stealth;
-            Field<NumericUpDown>(form, "numericUpDownDC").Value = 15;
+            Field<TextBox>(form, "textBoxDC").Text = "15";
             Field<ComboBox>(form, "comboBoxCircumstance").SelectedIndex = 2;
-            Field<NumericUpDown>(form, "numericUpDownMod").Value = 1;
+            Field<TextBox>(form, "textBoxMod").Text = "1";
             Click(form, "buttonRoll_Click");
 
             var rows = Field<ListView>(form, "listViewResults").Items.Cast<ListViewItem>()

@@ -43,7 +43,7 @@ namespace SWSE_GM_Util.Tests
 
             // The attack box holds the total; Change stores the difference as the misc bonus.
             list.SelectedItem = pistol;
-            Field<NumericUpDown>(form, "numericUpDownAttack").Value = 1;
+            Field<TextBox>(form, "textBoxAttack").Text = "1";
             Click(form, "buttonChange_Click");
             Assert.Equal(1, c.WeaponAttackBonus(pistol));
 

@@ -79,7 +79,9 @@ namespace SWSE_GM_Util.Participant
         {
         }
         public Character(string Name, MainData mainData) : this(new Participant(Name,mainData), mainData)
-        {}
+        {
+            this.Species.ChangeSpeed(this.speeds);
+        }
         
         /// <summary>
         /// Copy a Character so changes aren't applied to the original

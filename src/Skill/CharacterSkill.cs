@@ -15,10 +15,15 @@ namespace SWSE_GM_Util.Skill
         /// </summary>
         public bool UsableUntrained { get; private set; }
         public int Bonus { get; private set; }
+        private SkillLevel training;
         /// <summary>
-        /// Raised one step at a time by SkillsForm, with no upper limit.
+        /// Raised one step at a time by SkillsForm; past Focus it goes back to Untrained.
         /// </summary>
-        public SkillLevel Training { get; set; }
+        public SkillLevel Training
+        {
+            get { return training; }
+            set { training = value > SkillLevel.Focus ? SkillLevel.Untrained : value; }
+        }
 
         public CharacterSkill(Name name, Ability.Name abilityname, bool untrained = true)
         {
