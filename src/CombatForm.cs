@@ -401,8 +401,8 @@ namespace SWSE_GM_Util
                     var v = new VihicleForm((Vehicle)combat.participants[item.Index], MainData, combat.GetOnlyCharacters());
                     v.ShowDialog();
                 }
-                UpdateList();
             }
+            UpdateList();
         }
 
         /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Threading;
 using System.Xml.Linq;
 
 namespace SWSE_GM_Util {
@@ -54,23 +53,25 @@ namespace SWSE_GM_Util {
     }
 
     /// <summary>
-    /// "2d6x2+3" gives 2 dice, type 6, multiple 2, extra 3. Anything after a space following the
-    /// bonus is ignored.
+    /// "2d6x2+3" gives 2 dice, type 6, multiple 2, extra 3; "2d6-1" gives extra -1. Anything
+    /// after a space following the bonus is ignored.
     /// </summary>
     public static Dice FromString(string s) {
       try {
         int n = s.Split('d')[0].Convi();
         int t = 0;
         int m = 1;
-        if (s.Split('d')[1].Split('+')[0].Contains("x")) {
-          t = s.Split('d')[1].Split('+')[0].Split('x')[0].Convi();
-          m = s.Split('d')[1].Split('+')[0].Split('x')[1].Convi();
+        if (s.Split('d')[1].Split('+', '-')[0].Contains("x")) {
+          t = s.Split('d')[1].Split('+', '-')[0].Split('x')[0].Convi();
+          m = s.Split('d')[1].Split('+', '-')[0].Split('x')[1].Convi();
         } else {
-          t = s.Split('d')[1].Split('+')[0].Convi();
+          t = s.Split('d')[1].Split('+', '-')[0].Convi();
         }
         int e = 0;
         if (s.Split('d')[1].Split('+').Count() > 1)
           e = s.Split('d')[1].Split('+')[1].Split(' ')[0].Convi();
+        else if (s.Split('d')[1].Split('-').Count() > 1)
+          e = -s.Split('d')[1].Split('-')[1].Split(' ')[0].Convi();
         return new Dice(n, t, e, false, m, "", 0);
       } catch {
         // Text with no 'd' part is read as a flat bonus with no dice.
@@ -162,11 +163,11 @@ namespace SWSE_GM_Util {
       return dice.Roll(false);
     }
 
+    // One generator for all rolls, so back-to-back dice are independent.
+    private static readonly Random random = new Random();
+
     public static int RollDice(int dice) {
-      // Seeded from the current millisecond, so the sleep moves the clock on between back-to-back
-      // calls. Returns 1 to dice.
-      Random random = new Random(DateTime.Now.Millisecond);
-      Thread.Sleep(random.Next(50));
+      // Returns 1 to dice.
       return random.Next(dice)+1;
     }
     #endregion

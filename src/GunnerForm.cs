@@ -190,7 +190,10 @@ namespace SWSE_GM_Util
         {
             InitializeComponent();
             if (weapon.GetType() != typeof(MountedWeapon) || participant.GetType() != typeof(Vehicle))
+            {
                 this.Close();
+                return;
+            }
             this.Vehicle = (Vehicle)participant;
             this.Mtweapon = (MountedWeapon)weapon;
             this.characters = characters;

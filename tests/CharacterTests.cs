@@ -80,5 +80,30 @@ namespace SWSE_GM_Util.Tests
             c.FortitudeDefence = 20;
             Assert.Equal(20, c.FortitudeDefence);
         }
+
+        [Fact]
+        public void SpeedIgnoresArmourThatIsNoLongerWorn()
+        {
+            Character c = new Character("Test", TestData.Main);
+            // Medium armour: penalty -5 cuts speed 6 to three quarters.
+            Armor suit = new Armor(new ArmorModel("", 0, "Suit", -5, 0, 5, 2, 2, 4, 3, 0, "", 0, false, "", "", 0, "", 0));
+            c.AddArmor(suit);
+            c.ChosenArmor = 1;
+            Assert.Equal("4", c.Speed);
+            c.RemoveArmor(suit);
+            Assert.Equal("6", c.Speed);
+            // The removed armour is saved as selection -1.
+            Assert.Equal("6", Character.FromXML(c.ToXML(), TestData.Main).Speed);
+        }
+
+        [Fact]
+        public void MediumDroidWalksAtTheMediumSpeed()
+        {
+            MainData m = TestData.Main;
+            Character c = new Character("Droid", m);
+            c.ChangeSpecies(m.Species.First(s => s.Name == "Droid, 1st Degree"), m);
+            c.AddTrait(m.Traits.First(t => t.Name == "Walking"));
+            Assert.Equal("6 Walking", c.Speed);
+        }
     }
 }

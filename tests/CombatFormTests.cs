@@ -86,6 +86,28 @@ namespace SWSE_GM_Util.Tests
             Assert.Equal(d20 + c.CurrentAttackBonus, int.Parse(roll[0]));
             Assert.Equal("3d6", c.CurrentWeaponDamage);
             Assert.InRange(Dice.FromString(c.CurrentWeaponDamage).Roll(false), 3, 18);
+            // A penalty, as Name writes it, is read back.
+            Assert.Equal("2d6x2-3", Dice.FromString("2d6x2-3").Name);
+            form.Close();
+        }
+
+        [Fact]
+        public void DoubleClickOpensTheSheetOfEachSelectedParticipant()
+        {
+            MainData m = TestData.Main;
+            var form = new CombatForm(m);
+            form.Show();
+            Field<Combat>(form, "combat").participants.AddRange(new[] { new Character("A", m), new Character("B", m) });
+            Click(form, "buttonUpdateList_Click");
+            ListView list = Field<ListView>(form, "listViewCharacters");
+            list.Items[0].Selected = list.Items[1].Selected = true;
+            var sheets = new HashSet<CharacterForm>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) => { foreach (CharacterForm sheet in Application.OpenForms.OfType<CharacterForm>().ToList()) if (sheets.Add(sheet)) sheet.Close(); };
+            timer.Start();
+            Click(form, "listViewcharacters_DoubleClick");
+            timer.Stop();
+            Assert.Equal(2, sheets.Count);
             form.Close();
         }
 

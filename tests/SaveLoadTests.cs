@@ -42,6 +42,22 @@ namespace SWSE_GM_Util.Tests
         }
 
         [Fact]
+        public void VehicleWithoutPilotKeepsItsCrewLevelAndFallsBackToNormalCrew()
+        {
+            MainData m = TestData.Main;
+            Vehicle ship = new Vehicle("Ship", m);
+            ship.CrewList.ChangeCrewQuality(m.GetCrewQuality(CrewType.Skilled));
+            ship.CL = 10;
+            XElement xml = ship.ToXML();
+            Assert.Equal(10, Vehicle.FromXML(xml, m).CL);
+
+            xml.Descendants("crewquality").Single().Value = "Unknown";
+            Vehicle unknown = Vehicle.FromXML(xml, m);
+            Assert.Equal(CrewType.Normal, unknown.CrewQuality.CrewType);
+            Assert.Equal(0, unknown.CrewList.CrewAttackBonus);
+        }
+
+        [Fact]
         public void SettingsFileLoadsCharacterAndVehicleTemplates()
         {
             MainData m = TestData.Main;

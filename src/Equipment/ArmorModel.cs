@@ -157,7 +157,7 @@ namespace SWSE_GM_Util.Equipment
                     "\r\nSpeed6: " + this.Spd6 +
                     "\r\nSpeed4: " + this.Spd4 +
                     "\r\nWeight: " + this.Weight +
-                    "\r\nAvailibility:" +
+                    "\r\nAvailibility: " + this.Avail +
                     "\r\nUpgrade slots: " + this.Uslot +
                     "\r\nHelmet: ";
                 if (this.Helmet)

@@ -47,8 +47,7 @@ namespace SWSE_GM_Util.Participant
             }
             if (armors == null) armors = new List<Armor>();
             this.ChosenArmor = chosenarmor;
-            // A saved -1 (no selection) falls back to index 0, the "No Armor" entry. The speed
-            // code reads chosenarmor directly, so a selection is needed.
+            // A saved -1 (no selection) falls back to index 0, the "No Armor" entry.
             if (this.ChosenArmor == -1) this.ChosenArmor = 0;
             this.aidBonus = aidbonus;
             // An aid bonus of 0 is treated as unset and becomes 2.
@@ -275,7 +274,7 @@ namespace SWSE_GM_Util.Participant
 
         internal override string Speed { get {
             // All speeds summing to 0 is shown as immobile before any droid or armour handling.
-            if (speeds.Sum(s=>s.Speed)==0) return "Speed: 0 (Immobile)";
+            if (speeds.Sum(s=>s.Speed)==0) return "0 (Immobile)";
             
             else if (Species.Name.Contains("Droid")) return GetDroidSpeed();
                           
@@ -340,8 +339,8 @@ namespace SWSE_GM_Util.Participant
         }
 
         /// <summary>
-        /// Reads chosenarmor directly, so an armour entry must be selected, even if it is only "No
-        /// Armor".
+        /// Only worn armour (RealArmor) changes the speed; no selection, or armour since removed,
+        /// leaves it as it is.
         /// </summary>
         private string ModifySpeed(CharacterSpeed cd, bool modded, bool shrt)
         {
@@ -351,19 +350,19 @@ namespace SWSE_GM_Util.Participant
                 // Armour with a penalty below -4 (medium or heavy) cuts speed to three quarters,
                 // truncated. Example: 6 × 0.75 = 4.5, shown as 4. The droid path passes modded =
                 // false to skip this.
-                if (chosenarmor.ACP < -4 && modded)  speedWithSpeedReducedByArmor = "" + (int)(cd.Speed * 0.75) ;
+                if (RealArmor && chosenarmor.ACP < -4 && modded)  speedWithSpeedReducedByArmor = "" + (int)(cd.Speed * 0.75) ;
                 else speedWithSpeedReducedByArmor = ""+cd.Speed;
             }
             else
             {
                 // Only the text before the first underscore of the speed type is printed, so
                 // Fly_JP shows as "Fly". The jet-pack note is added after.
-                if (chosenarmor.ACP < -4 && modded) speedWithSpeedReducedByArmor = speedWithSpeedReducedByArmor + cd.Type.ToString().Split('_')[0] + " " + (int)(cd.Speed * 0.75);
+                if (RealArmor && chosenarmor.ACP < -4 && modded) speedWithSpeedReducedByArmor = speedWithSpeedReducedByArmor + cd.Type.ToString().Split('_')[0] + " " + (int)(cd.Speed * 0.75);
                 else speedWithSpeedReducedByArmor = speedWithSpeedReducedByArmor + cd;
                 if (cd.Type == SpeedType.Fly_JP) speedWithSpeedReducedByArmor += " (Jet-Pack)";
             }
             // Heavy armour (-10) on a land speed adds the run limit note, but not for droids.
-            if (cd.Type == SpeedType.Walking && chosenarmor.ACP == -10 && !Species.Name.Contains("Droid")) speedWithSpeedReducedByArmor += " (Run x3)";
+            if (cd.Type == SpeedType.Walking && RealArmor && chosenarmor.ACP == -10 && !Species.Name.Contains("Droid")) speedWithSpeedReducedByArmor += " (Run x3)";
             return speedWithSpeedReducedByArmor;
         }
 
@@ -1089,6 +1088,7 @@ namespace SWSE_GM_Util.Participant
                 new XElement("naturalweapons", naturalweapons.Select(w => w.ToXML())),
                 new XElement("armors", armors.Select(a => a.ToXML())),
                 new XElement("chosenarmor", this.ChosenArmor),
+                new XElement("overridevision", this.overrideVision),
                 new XElement("traits", this.GetManuallyAddedTraits().Select(t => t.ToXML())),
                 new XElement("aidbonus", aidBonus),
                 new XElement("dark", DarkPoints),
@@ -1165,6 +1165,8 @@ namespace SWSE_GM_Util.Participant
             // Speeds are filled from the species only when the file gave none.
             if (c.speeds.Count == 0) c.Species.ChangeSpeed(c.speeds);
             c.ChosenArmor = Helpermethods.Convx2i(xml, "chosenarmor");
+            // Files without the element keep the derived vision (-1).
+            if (xml.Element("overridevision") != null) c.overrideVision = Helpermethods.Convx2i(xml, "overridevision");
             c.ClassList.FromXML(xml, mainData);
             c.UpdateClassFeatures(mainData);
             // Starting feats are added only when none were loaded.

@@ -175,9 +175,8 @@ namespace SWSE_GM_Util.Participant
                 VihicularCombat = xml.Convx2b("vihicularcombat");
                 try
                 {
-                    // An unmatched name gives null from FirstOrDefault rather than an exception,
-                    // so the fallback below does not cover it.
-                    CrewQuality = mainData.CrewTypes.FirstOrDefault(c => c.CrewType.ToString() == xml.Convx2s("crewquality"));
+                    // An unmatched name falls back to Normal, as an exception does below.
+                    CrewQuality = mainData.CrewTypes.FirstOrDefault(c => c.CrewType.ToString() == xml.Convx2s("crewquality")) ?? mainData.GetCrewQuality(CrewType.Normal);
                 }
                 catch
                 {

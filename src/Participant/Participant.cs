@@ -257,7 +257,7 @@ namespace SWSE_GM_Util.Participant
                 // A zero total across all speeds, including an empty list, is reported as
                 // immobile.
                 if (speeds.Sum(s => s.Speed) == 0)
-                    return "Speed: 0 (Immobile)";
+                    return "0 (Immobile)";
                 return SpeedToString();
             }
         }
@@ -675,9 +675,9 @@ namespace SWSE_GM_Util.Participant
             }
             string damagetext;
             if (stun)
-                damagetext = (damagedone / 2) + " hitpoints of damage";
+                damagetext = ((int)damagedone / 2) + " hitpoints of damage";
             else
-                damagetext = damagedone + " hitpoints of damage";
+                damagetext = (int)damagedone + " hitpoints of damage";
             if (conditionfalldown)
                 damagetext += "\r\nCondition reduced " + ConditionSteps + " steps to " + Condition.GetConditionName;
             if (shielddown)

@@ -89,7 +89,7 @@ namespace SWSE_GM_Util.Species
                 else
                 {
                     //with empty space inside
-                    if (speed.Contains(' ') && Enum.IsDefined(typeof(Participant.SpeedType), speed.Split(' ')[1]))
+                    if (speed.Contains(' ') && Enum.GetNames(typeof(Participant.SpeedType)).Any(n => n.Equals(speed.Split(' ')[1], StringComparison.OrdinalIgnoreCase)))
                     {
                         Participant.SpeedType st = (Participant.SpeedType)Enum.Parse(typeof(Participant.SpeedType), speed.Split(' ')[1], true);
                         int speednum = (speed.Split(' ')[0]).Convi();

@@ -24,6 +24,7 @@ namespace SWSE_GM_Util.Trait
         public Feat(Trait t, string prerequisite, string benefit, string normal, string special, Type type)
             : base(t)
         {
+            this.Type = type;
             this.Prerequisite = prerequisite;
             this.Benefit = benefit;
             this.Normal = normal;
@@ -91,7 +92,7 @@ namespace SWSE_GM_Util.Trait
                 "Climb",
                 "Deception",
                 "Endurance",
-                "Gather Informtion",
+                "Gather Information",
                 "Initiative",
                 "Jump",
                 "Mechanics",
