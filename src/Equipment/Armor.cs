@@ -187,7 +187,7 @@ namespace SWSE_GM_Util.Equipment
         /// </summary>
         internal XElement ToXML()
         {
-            XElement xml = new XElement("armor",
+            return new XElement("armor",
                                             new XElement("name", Name),
                                             new XElement("model", Model.Name),
                                             new XElement("acp", ACP),
@@ -205,7 +205,6 @@ namespace SWSE_GM_Util.Equipment
                                             new XElement("skillbonus", SkillBonus),
                                             new XElement("ability", Ability),
                                             new XElement("abilitybonus", AbilityBonus));
-            return xml;
         }
 
         internal static Armor FromXML(XElement xml, MainData MainData)
@@ -219,7 +218,7 @@ namespace SWSE_GM_Util.Equipment
             // The constructor first copies every stat from the model, then the initializer
             // overwrites them with the saved values, so edits made before saving survive the
             // reload.
-            Armor t = new Armor(model)
+            return new Armor(model)
             {
                 Name = xml.Convx2s(@"name"),
                 ACP = xml.Convx2i(@"acp"),
@@ -238,7 +237,6 @@ namespace SWSE_GM_Util.Equipment
                 Ability = xml.Convx2s(@"ability"),
                 AbilityBonus = xml.Convx2i(@"abilitybonus"),
             };
-            return t;
         }
     }
 }

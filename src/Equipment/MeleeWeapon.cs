@@ -18,8 +18,8 @@ namespace SWSE_GM_Util.Equipment
             BuildDC = builddc;
         }
 
-        public MeleeWeapon(WeaponModel vm)
-            : this(vm, 0, 0)
+        public MeleeWeapon(WeaponModel wm)
+            : this(wm, 0, 0)
         {
             
         }
@@ -62,10 +62,9 @@ namespace SWSE_GM_Util.Equipment
 		/// </summary>
 		internal static new MeleeWeapon FromXLS(DataRow row)
 		{
-			WeaponModel baseclass = SWSE_GM_Util.Equipment.WeaponModel.FromXLS(row, false);
 			// The copy starts with zero extra cost and build DC; the spreadsheet values are filled
 			// in afterwards from columns 12 and 13.
-			MeleeWeapon mw = new MeleeWeapon(baseclass);
+			MeleeWeapon mw = new MeleeWeapon(WeaponModel.FromXLS(row, false));
 			
 			mw.ExtraCost = Helpermethods.Convi(Helpermethods.GetString(row, 12));
 			mw.BuildDC = Helpermethods.Convi(Helpermethods.GetString(row, 13));

@@ -141,7 +141,7 @@ namespace SWSE_GM_Util.Equipment
 		/// </summary>
 		internal virtual XElement ToXML()
 		{
-			var xml = new XElement("weapon",
+			return new XElement("weapon",
 				new XElement("name", Name),
 				new XElement("weaponmodel", WeaponModel.Weapon),
 				new XElement("overridedamage", OverrideDamage),
@@ -151,7 +151,6 @@ namespace SWSE_GM_Util.Equipment
 				new XElement("dexmodab", DexModAB),
 				new XElement("dexmoddam", DexModDam),
 				new XElement("doublesrtmod", DoubleSrtMod));
-			return xml;
 		}
 
 		internal static Weapon FromXML(XElement xml, MainData MainData)
@@ -166,7 +165,7 @@ namespace SWSE_GM_Util.Equipment
 			else model = new WeaponModel(Helpermethods.Convx2s(xml, "name"));
 			// The initializer replaces the defaults this constructor sets, including the name it
 			// takes from the model.
-			Weapon weapon = new Weapon(model)
+			return new Weapon(model)
 			{
 				Name = Helpermethods.Convx2s(xml, "name"),
 				OverrideDamage = Helpermethods.Convx2s(xml, "overridedamage"),
@@ -177,7 +176,6 @@ namespace SWSE_GM_Util.Equipment
 				DexModDam = Helpermethods.Convx2b(xml, "dexmoddam"),
 				DoubleSrtMod = Helpermethods.Convx2b(xml, "doublesrtmod")
 			};
-			return weapon;
 		}
 	}
 }

@@ -114,43 +114,35 @@ namespace SWSE_GM_Util.Equipment
         {
             if (row.GetString(31) != "")
             {
-                WeaponModel weapon = GetModel(row, 31, 104, 36);
-                AddIfNoDuplicate(weaponlist, weapon);
+                AddIfNoDuplicate(weaponlist, GetModel(row, 31, 104, 36));
             }
             if (row.GetString(39) != "")
             {
-                WeaponModel weapon = GetModel(row, 39, 110, 44);
-                AddIfNoDuplicate(weaponlist, weapon);
+                AddIfNoDuplicate(weaponlist, GetModel(row, 39, 110, 44));
             }
             if (row.GetString(47) != "")
             {
-                WeaponModel weapon = GetModel(row, 47, 116, 52);
-                AddIfNoDuplicate(weaponlist, weapon);
+                AddIfNoDuplicate(weaponlist, GetModel(row, 47, 116, 52));
             }
             if (row.GetString(55) != "")
             {
-                WeaponModel weapon = GetModel(row, 55, 122, 60);
-                AddIfNoDuplicate(weaponlist, weapon);
+                AddIfNoDuplicate(weaponlist, GetModel(row, 55, 122, 60));
             }
             if (row.GetString(63) != "")
             {
-                WeaponModel weapon = GetModel(row, 63, 128, 68);
-                AddIfNoDuplicate(weaponlist, weapon);
+                AddIfNoDuplicate(weaponlist, GetModel(row, 63, 128, 68));
             }
             if (row.GetString(71) != "")
             {
-                WeaponModel weapon = GetModel(row, 71, 134, 76);
-                AddIfNoDuplicate(weaponlist, weapon);
+                AddIfNoDuplicate(weaponlist, GetModel(row, 71, 134, 76));
             }
             if (row.GetString(79) != "")
             {
-                WeaponModel weapon = GetModel(row, 79, 140, 84);
-                AddIfNoDuplicate(weaponlist, weapon);
+                AddIfNoDuplicate(weaponlist, GetModel(row, 79, 140, 84));
             }
             if (row.GetString(87) != "")
             {
-                WeaponModel weapon = GetModel(row, 87, 146, 92);
-                AddIfNoDuplicate(weaponlist, weapon);
+                AddIfNoDuplicate(weaponlist, GetModel(row, 87, 146, 92));
             }
         }
 

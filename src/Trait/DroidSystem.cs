@@ -36,13 +36,13 @@ namespace SWSE_GM_Util.Trait
         {
             get
             {
-                String i = base.Info;
+                String info = base.Info;
                 // A null group adds no group line, so the text goes straight from the base info to
                 // the book.
                 if (this.Group != null)
-                    i += "Group: " + this.Group + "\r\n\r\n";
+                    info += "Group: " + this.Group + "\r\n\r\n";
 
-                return i + "Book: " + this.Book + "\r\n\r\n";
+                return info + "Book: " + this.Book + "\r\n\r\n";
             }
         }
 
@@ -79,8 +79,7 @@ namespace SWSE_GM_Util.Trait
         {
             // Column 7 goes to the base trait import as its extra field and column 3 becomes the
             // group, so the sheet's column layout must keep those positions.
-            Trait t = Trait.FromXLS(row, row.GetString(7), SWSE_GM_Util.Trait.Type.Droid_System);
-            return new DroidSystem(t, row.GetString(3));
+            return new DroidSystem(Trait.FromXLS(row, row.GetString(7), SWSE_GM_Util.Trait.Type.Droid_System), row.GetString(3));
         }
     }
 }

@@ -143,8 +143,7 @@ namespace SWSE_GM_Util.Trait
         /// </summary>
         internal static Feat FromXLS(System.Data.DataRow row, bool unleached)
         {
-            Trait t = FromXLS(row, null, Type.Feat);
-            Feat f = new Feat(t);
+            Feat f = new Feat(FromXLS(row, null, Type.Feat));
             if (unleached)
             {
                 f.Type = Type.Unleashed;

@@ -61,8 +61,7 @@ namespace SWSE_GM_Util.Trait
         /// </summary>
         internal static ForcePower FromXLS(DataRow row)
         {
-            Trait t = FromXLS(row, row.GetString(7), Type.Force_Power);
-            return new ForcePower(t, row.GetString(3), row.GetString(4), row.GetString(5), row.GetString(6));
+            return new ForcePower(FromXLS(row, row.GetString(7), Type.Force_Power), row.GetString(3), row.GetString(4), row.GetString(5), row.GetString(6));
         }
     }
 }
