@@ -48,8 +48,7 @@ namespace SWSE_GM_Util {
     }
 
     internal Dice Copy() {
-      Dice remote_dice = new Dice(Number, Type, Extra, Negative, Multiple, Info, LastTotal);
-      return remote_dice;
+      return new Dice(Number, Type, Extra, Negative, Multiple, Info, LastTotal);
     }
 
     /// <summary>
@@ -75,8 +74,7 @@ namespace SWSE_GM_Util {
         return new Dice(n, t, e, false, m, "", 0);
       } catch {
         // Text with no 'd' part is read as a flat bonus with no dice.
-        int b = s.Convi();
-        return new Dice(0, 0, b);
+        return new Dice(0, 0, s.Convi());
       }
     }
     #endregion
@@ -159,8 +157,7 @@ namespace SWSE_GM_Util {
     }
 
     public static int RollDice(int number, int type) {
-      Dice dice = new Dice(number, type);
-      return dice.Roll(false);
+      return new Dice(number, type).Roll(false);
     }
 
     // One generator for all rolls, so back-to-back dice are independent.
@@ -174,8 +171,7 @@ namespace SWSE_GM_Util {
 
     #region Reference
     internal static Result RollDice(int dc, int mod, Dice dice) {
-      int result = dice.Roll(false);
-      return GetResult(dc, mod, result);
+      return GetResult(dc, mod, dice.Roll(false));
     }
 
     internal static Result GetResult(int dc, int mod, int result) {
@@ -195,7 +191,7 @@ namespace SWSE_GM_Util {
 
     #region XML
     internal object ToXML() {
-      XElement el = new XElement("dice",
+      return new XElement("dice",
         new XElement("number", Number),
         new XElement("type", Type),
         new XElement("extra", Extra),
@@ -204,7 +200,6 @@ namespace SWSE_GM_Util {
         new XElement("info", Info),
         new XElement("lasttotal", LastTotal)
         );
-      return el;
     }
 
     internal static Dice FromXML(XElement xml) {

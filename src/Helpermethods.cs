@@ -77,38 +77,37 @@ namespace SWSE_GM_Util
         }
 
 
-        public static string Convx2s(this XElement xml, string p)
+        public static string Convx2s(this XElement xml, string name)
         {
-            return convx2s(xml, p);
+            return convx2s(xml, name);
         }
 
         /// <summary>
         /// A null element or a missing child both give "", so callers cannot tell absent from
         /// empty.
         /// </summary>
-        private static string convx2s(XElement xml, string p)
+        private static string convx2s(XElement xml, string name)
         {
             if (xml == null) return "";
-            if (xml.Element(p) == null) return "";
-            return (string)xml.Element(p);
+            if (xml.Element(name) == null) return "";
+            return (string)xml.Element(name);
         }
 
-        public static int Convx2i(this XElement xml, string p)
+        public static int Convx2i(this XElement xml, string name)
         {
-            return convx2s(xml, p).Convi();
-
-        }
-
-        public static bool Convx2b(this XElement xml, string p)
-        {
-            string x = convx2s(xml, p);
-            return x.Convb();
+            return convx2s(xml, name).Convi();
 
         }
 
-        internal static double Convx2d(this XElement xml, string p)
+        public static bool Convx2b(this XElement xml, string name)
         {
-            return convx2s(xml, p).Convd();
+            return convx2s(xml, name).Convb();
+
+        }
+
+        internal static double Convx2d(this XElement xml, string name)
+        {
+            return convx2s(xml, name).Convd();
         }
 
         /// <summary>

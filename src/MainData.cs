@@ -206,8 +206,7 @@ namespace SWSE_GM_Util
 
             try
             {
-                DataRowCollection rows = LoadFromXLS(fileName, "StarshipInfo");
-                foreach (DataRow dr in rows)
+                foreach (DataRow dr in LoadFromXLS(fileName, "StarshipInfo"))
                 {
                     Vehicle.FromXLS(dr, this);
                     // SSWFromXLS appends to the list passed in, so one sheet row can add starship
@@ -290,14 +289,14 @@ namespace SWSE_GM_Util
             if (File.Exists(FileName))
             {
                 XDocument xmldoc = XDocument.Load(FileName, LoadOptions.PreserveWhitespace);
-                foreach (var ds in xmldoc.Descendants("group"))
+                foreach (var group in xmldoc.Descendants("group"))
                 {
-                    string groupname = Helpermethods.Convx2s(ds, "groupname");
-                    string groupdescription = Helpermethods.Convx2s(ds, "groupdescription");
+                    string groupname = Helpermethods.Convx2s(group, "groupname");
+                    string groupdescription = Helpermethods.Convx2s(group, "groupdescription");
 
                     Traitgroups.Add(new Traitgrop(groupname, groupdescription));
 
-                    foreach (var droidsystem in ds.Descendants("droidsystem"))
+                    foreach (var droidsystem in group.Descendants("droidsystem"))
                     {
                         // Only the first trait with this name and the Droid_System type receives
                         // the description.
@@ -477,16 +476,16 @@ namespace SWSE_GM_Util
             if (File.Exists(FileName))
             {
                 XDocument xmldoc = XDocument.Load(FileName, LoadOptions.PreserveWhitespace);
-                foreach (var form in xmldoc.Descendants("medicalsecret"))
+                foreach (var secret in xmldoc.Descendants("medicalsecret"))
                 {
-                    Trait.Trait trait = Traits.Find(f => f.Name.ToLower() == Helpermethods.Convx2s(form, "name").ToLower() && f.Type == Type.Medical_Secret);
+                    Trait.Trait trait = Traits.Find(f => f.Name.ToLower() == Helpermethods.Convx2s(secret, "name").ToLower() && f.Type == Type.Medical_Secret);
                     if (trait != null)
                     {
-                        trait.Change(Helpermethods.Convx2s(form, "description"));
-                        maps.Add("MedicalSecret: " + trait.Name + " => " + Helpermethods.Convx2s(form, "name"));
+                        trait.Change(Helpermethods.Convx2s(secret, "description"));
+                        maps.Add("MedicalSecret: " + trait.Name + " => " + Helpermethods.Convx2s(secret, "name"));
                     }
                     else
-                        notinuse.Add("MedicalSecret: " + Helpermethods.Convx2s(form, "name"));
+                        notinuse.Add("MedicalSecret: " + Helpermethods.Convx2s(secret, "name"));
                 }
             }
 
@@ -494,16 +493,16 @@ namespace SWSE_GM_Util
             if (File.Exists(FileName))
             {
                 XDocument xmldoc = XDocument.Load(FileName, LoadOptions.PreserveWhitespace);
-                foreach (var form in xmldoc.Descendants("specialquality"))
+                foreach (var quality in xmldoc.Descendants("specialquality"))
                 {
-                    Trait.Trait trait = Traits.Find(f => f.Name.ToLower() == Helpermethods.Convx2s(form, "name").ToLower() && f.Type == Type.Qualities);
+                    Trait.Trait trait = Traits.Find(f => f.Name.ToLower() == Helpermethods.Convx2s(quality, "name").ToLower() && f.Type == Type.Qualities);
                     if (trait != null)
                     {
-                        trait.Change(Helpermethods.Convx2s(form, "description"));
-                        maps.Add("SpecialQuality: " + trait.Name + " => " + Helpermethods.Convx2s(form, "name"));
+                        trait.Change(Helpermethods.Convx2s(quality, "description"));
+                        maps.Add("SpecialQuality: " + trait.Name + " => " + Helpermethods.Convx2s(quality, "name"));
                     }
                     else
-                        notinuse.Add("SpecialQuality: " + Helpermethods.Convx2s(form, "name"));
+                        notinuse.Add("SpecialQuality: " + Helpermethods.Convx2s(quality, "name"));
                 }
             }
 
@@ -611,12 +610,12 @@ namespace SWSE_GM_Util
         /// A null or unknown short name falls back to the Normal crew quality. That fallback is
         /// null only if Normal is missing from CrewTypes.
         /// </summary>
-        internal CrewQuality GetCrewQualityFromShortString(string p)
+        internal CrewQuality GetCrewQualityFromShortString(string shortName)
         {
-            if(p == null || CrewTypes.FirstOrDefault(c=> c.ShortName == p) == null)
+            if(shortName == null || CrewTypes.FirstOrDefault(c=> c.ShortName == shortName) == null)
                 return GetCrewQuality(CrewType.Normal);
             else
-                return CrewTypes.FirstOrDefault(c => c.ShortName == p);
+                return CrewTypes.FirstOrDefault(c => c.ShortName == shortName);
         }
 
         /// <summary>

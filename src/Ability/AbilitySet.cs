@@ -85,13 +85,12 @@ namespace SWSE_GM_Util.Ability
         /// <summary>
         /// Export an ability set to XML
         /// </summary>
-        /// <returns>On success divObject containing the ability set</returns>
+        /// <returns>The abilities element holding the ability set</returns>
         internal Object ToXML()
         {
             // The element names "charism" and "intelligense" must match the names FromXML reads,
             // or saved scores will not load back.
-            XElement divObject = new XElement("abilities", new XElement("strength", this.Strenght.Score), new XElement("dexterity", this.Dexterity.Score), new XElement("constitution", this.Constitution.Score), new XElement("intelligense", this.Intelligense.Score), new XElement("wisdom", this.Wisdom.Score), new XElement("charism", this.Charisma.Score));
-            return divObject;
+            return new XElement("abilities", new XElement("strength", this.Strenght.Score), new XElement("dexterity", this.Dexterity.Score), new XElement("constitution", this.Constitution.Score), new XElement("intelligense", this.Intelligense.Score), new XElement("wisdom", this.Wisdom.Score), new XElement("charism", this.Charisma.Score));
         }
         /// <summary>
         /// Import an ability set from XML

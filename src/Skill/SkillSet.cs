@@ -119,9 +119,7 @@ namespace SWSE_GM_Util.Skill
         {
             // First throws if no skill has this name. Both sets come from the same constructor, so
             // every name is found during Copy.
-            CharacterSkill skilltochange = SkillList.First(s => s.Name == skill.Name);
-
-            skilltochange.Change(skill);
+            SkillList.First(s => s.Name == skill.Name).Change(skill);
         }
 
         internal List<CharacterSkill> Trained()
@@ -194,11 +192,9 @@ namespace SWSE_GM_Util.Skill
         /// </summary>
         internal object ToXML()
         {
-            XElement skillset = new XElement("skills",
+            return new XElement("skills",
                 SkillList.Select(s => s.ToXML())
                             );
-
-            return skillset;
         }
 
         internal void FromXML(XElement xml)
