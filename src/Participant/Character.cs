@@ -170,14 +170,14 @@ namespace SWSE_GM_Util.Participant
                 
                 var hds = ClassList.Classes.Where(c => c.Class != null).Select(c => c.Class.HDPerLevel);
                 
-                int first = 0;
-                if (ClassList.Classes[0].Heroic) first += ClassList.Classes[0].Class.HDPerLevel * 3;
-                else first += ClassList.Classes[0].Class.HDPerLevel / 2;
+                int hitPoints = 0;
+                if (ClassList.Classes[0].Heroic) hitPoints += ClassList.Classes[0].Class.HDPerLevel * 3;
+                else hitPoints += ClassList.Classes[0].Class.HDPerLevel / 2;
                 int modcon = this.AbilityModifier(Ability.Name.CON) * ClassList.Count;
                 int levelpp = (hds.Sum() - this.ClassList.Classes[0].Class.HDPerLevel) / 2 + ClassList.Count / 2;
-                if (Traits.Exists(t => t.Name == "Toughness")) first += this.ClassList.Count;
-                first += levelpp + modcon + this.Size.HPMod(this.Species);
-                return first;
+                if (Traits.Exists(t => t.Name == "Toughness")) hitPoints += this.ClassList.Count;
+                hitPoints += levelpp + modcon + this.Size.HPMod(this.Species);
+                return hitPoints;
             }
         }
               // A value equal to the derived total is not stored, so confirming the shown number
@@ -288,41 +288,41 @@ namespace SWSE_GM_Util.Participant
         /// </summary>
         private string GetDroidSpeed()
         {
-            string T = "";
+            string speedText = "";
             var traits = Traits.Where(t => t.Trait.Group == "Locomotion");
             foreach (CharacterTrait trait in traits)
             {
                 if (trait.Trait.Name == "Walking")
                 {
-                    if (Size.Name < Sizes.Medium) T += "4 Walking";
-                    else if (Size.Name >= Sizes.Large) T += "8 Walking";
-                    else T += "6 Walking";
+                    if (Size.Name < Sizes.Medium) speedText += "4 Walking";
+                    else if (Size.Name >= Sizes.Large) speedText += "8 Walking";
+                    else speedText += "6 Walking";
                 }
                 if (trait.Trait.Name == "Wheeled")
                 {
-                    if (Size.Name < Sizes.Medium) T += "6 Wheeled";
-                    else if (Size.Name >= Sizes.Large) T += "10 Wheeled";
-                    else T += "8 Wheeled";
+                    if (Size.Name < Sizes.Medium) speedText += "6 Wheeled";
+                    else if (Size.Name >= Sizes.Large) speedText += "10 Wheeled";
+                    else speedText += "8 Wheeled";
                 }
                 if (trait.Trait.Name == "Tracked")
                 {
-                    if (Size.Name < Sizes.Medium) T += "4 Tracked";
-                    else if (Size.Name >= Sizes.Large) T += "8 Tracked";
-                    else T += "6 Tracked";
+                    if (Size.Name < Sizes.Medium) speedText += "4 Tracked";
+                    else if (Size.Name >= Sizes.Large) speedText += "8 Tracked";
+                    else speedText += "6 Tracked";
                 }
                 if (trait.Trait.Name == "Hovering")
                 {
-                   T += "6 Hovering";
+                   speedText += "6 Hovering";
                 }
                 if (trait.Trait.Name == "Flying")
                 {
-                    if (Size.Name >= Sizes.Medium) T += "9 Flying";
-                    else T += "12 Flying";
+                    if (Size.Name >= Sizes.Medium) speedText += "9 Flying";
+                    else speedText += "12 Flying";
                 }
-                T += "/";
+                speedText += "/";
             }
-            if (T == "") return SpeedToString(false);
-            return T.TrimEnd('/');
+            if (speedText == "") return SpeedToString(false);
+            return speedText.TrimEnd('/');
 
         }
 
@@ -331,9 +331,9 @@ namespace SWSE_GM_Util.Participant
             // A single speed on a non-droid is printed as a bare number without its type.
             bool shrt = speeds.Count == 1 && !Species.Name.Contains("Droid");
             string s = ""; 
-            foreach (CharacterSpeed cd in speeds)
+            foreach (CharacterSpeed speed in speeds)
             {
-                s = s + ModifySpeed(cd, modded, shrt) + "/";
+                s = s + ModifySpeed(speed, modded, shrt) + "/";
             }
             return s.TrimStart('/').TrimEnd('/');
         }
@@ -342,7 +342,7 @@ namespace SWSE_GM_Util.Participant
         /// Only worn armour (RealArmor) changes the speed; no selection, or armour since removed,
         /// leaves it as it is.
         /// </summary>
-        private string ModifySpeed(CharacterSpeed cd, bool modded, bool shrt)
+        private string ModifySpeed(CharacterSpeed speed, bool modded, bool shrt)
         {
             string speedWithSpeedReducedByArmor = "";
             if (shrt)
@@ -350,19 +350,19 @@ namespace SWSE_GM_Util.Participant
                 // Armour with a penalty below -4 (medium or heavy) cuts speed to three quarters,
                 // truncated. Example: 6 × 0.75 = 4.5, shown as 4. The droid path passes modded =
                 // false to skip this.
-                if (RealArmor && chosenarmor.ACP < -4 && modded)  speedWithSpeedReducedByArmor = "" + (int)(cd.Speed * 0.75) ;
-                else speedWithSpeedReducedByArmor = ""+cd.Speed;
+                if (RealArmor && chosenarmor.ACP < -4 && modded)  speedWithSpeedReducedByArmor = "" + (int)(speed.Speed * 0.75) ;
+                else speedWithSpeedReducedByArmor = ""+speed.Speed;
             }
             else
             {
                 // Only the text before the first underscore of the speed type is printed, so
                 // Fly_JP shows as "Fly". The jet-pack note is added after.
-                if (RealArmor && chosenarmor.ACP < -4 && modded) speedWithSpeedReducedByArmor = speedWithSpeedReducedByArmor + cd.Type.ToString().Split('_')[0] + " " + (int)(cd.Speed * 0.75);
-                else speedWithSpeedReducedByArmor = speedWithSpeedReducedByArmor + cd;
-                if (cd.Type == SpeedType.Fly_JP) speedWithSpeedReducedByArmor += " (Jet-Pack)";
+                if (RealArmor && chosenarmor.ACP < -4 && modded) speedWithSpeedReducedByArmor = speedWithSpeedReducedByArmor + speed.Type.ToString().Split('_')[0] + " " + (int)(speed.Speed * 0.75);
+                else speedWithSpeedReducedByArmor = speedWithSpeedReducedByArmor + speed;
+                if (speed.Type == SpeedType.Fly_JP) speedWithSpeedReducedByArmor += " (Jet-Pack)";
             }
             // Heavy armour (-10) on a land speed adds the run limit note, but not for droids.
-            if (cd.Type == SpeedType.Walking && RealArmor && chosenarmor.ACP == -10 && !Species.Name.Contains("Droid")) speedWithSpeedReducedByArmor += " (Run x3)";
+            if (speed.Type == SpeedType.Walking && RealArmor && chosenarmor.ACP == -10 && !Species.Name.Contains("Droid")) speedWithSpeedReducedByArmor += " (Run x3)";
             return speedWithSpeedReducedByArmor;
         }
 
@@ -677,8 +677,7 @@ namespace SWSE_GM_Util.Participant
         {
             get
             {
-                int sum = base.WillDefence + this.HeroicLevel+this.ClassList.WillClassBonus;
-               return sum;
+                return base.WillDefence + this.HeroicLevel+this.ClassList.WillClassBonus;
             }
             
             set
@@ -1081,7 +1080,7 @@ namespace SWSE_GM_Util.Participant
         /// </summary>
         internal override XElement ToXML()
         {
-            XElement newCharacter = new XElement("character",
+            return new XElement("character",
                 base.ToXML(),
                 new XElement("spieces", Species.Name),
                 ClassList.ToXML(),
@@ -1096,7 +1095,6 @@ namespace SWSE_GM_Util.Participant
                 new XElement("destiny", Destiny)
                 
                 );
-            return newCharacter;
         }
         /// <summary>
         /// Order matters here. Species is set before species traits are rebuilt, armours are loaded

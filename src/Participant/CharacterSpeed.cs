@@ -34,8 +34,7 @@ namespace SWSE_GM_Util.Participant
         {
             // Type is saved as its number, not its name. FromXML reads either form, since
             // Enum.Parse accepts numeric strings and case-insensitive names.
-            var xml = new XElement("characterspeed", new XElement("type", (int) Type), new XElement("speed", Speed));
-            return xml;
+            return new XElement("characterspeed", new XElement("type", (int) Type), new XElement("speed", Speed));
         }
 
         internal static CharacterSpeed FromXML(XElement xml)

@@ -113,8 +113,7 @@ namespace SWSE_GM_Util.Participant
             {
                 info += name + ", ";
             }
-            string result = info.TrimEnd().TrimEnd(',');
-            return result;
+            return info.TrimEnd().TrimEnd(',');
         }
         /// <summary>
         /// Removes the role from every holder, then drops entries left with no role so no roleless

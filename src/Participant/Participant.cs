@@ -267,23 +267,23 @@ namespace SWSE_GM_Util.Participant
             // so they can be told apart.
             bool shrt = (speeds.Count == 1);
             string lign = "";
-            foreach (CharacterSpeed cd in speeds)
+            foreach (CharacterSpeed speed in speeds)
             {
-                lign = lign + ModifySpeed(cd, shrt) + "/";
+                lign = lign + ModifySpeed(speed, shrt) + "/";
             }
             return lign.TrimStart('/').TrimEnd('/');
         }
-        private string ModifySpeed(CharacterSpeed cd, bool shrt)
+        private string ModifySpeed(CharacterSpeed speed, bool shrt)
         {
             string ret = "";
             if (shrt)
-                ret += cd.Speed;
+                ret += speed.Speed;
             else
             {
-                ret += cd;
-                if (cd.Type == SpeedType.Fly_JP)
+                ret += speed;
+                if (speed.Type == SpeedType.Fly_JP)
                     ret += " (Jet-Pack)";
-                if (cd.Type == SpeedType.Fly_SS)
+                if (speed.Type == SpeedType.Fly_SS)
                     ret += " (Starship)";
             }
             return ret;
@@ -296,9 +296,7 @@ namespace SWSE_GM_Util.Participant
         }
         internal virtual void SetAbilityScore(Ability.Name name, int newvalue)
         {
-            Ability.Ability setability;
-            setability = AbilitySet.Abilities.Find(a => a.Name == name);
-            setability.Score = newvalue;
+            AbilitySet.Abilities.Find(a => a.Name == name).Score = newvalue;
         }
         internal virtual int AbilityModifier(Ability.Name name)
         {
@@ -308,15 +306,12 @@ namespace SWSE_GM_Util.Participant
         }
         internal virtual int SkillModifier(Skill.Name name)
         {
-            CharacterSkill get;
-            get = SkillSet.SkillList.Find(s => s.Name == name);
-            return AbilityModifier(get.AbilityName) + get.Modifier;
+            CharacterSkill skill = SkillSet.SkillList.Find(s => s.Name == name);
+            return AbilityModifier(skill.AbilityName) + skill.Modifier;
         }
         internal virtual int SkillBonus(Skill.Name name)
         {
-            CharacterSkill get;
-            get = SkillSet.SkillList.Find(s => s.Name == name);
-            return get.Bonus;
+            return SkillSet.SkillList.Find(s => s.Name == name).Bonus;
         }
         internal string SkillNameWithMod(CharacterSkill skill)
         {
@@ -566,7 +561,7 @@ namespace SWSE_GM_Util.Participant
         }
         internal string Weaponinfo
         {
-            get { string weapons = ""; if (ChosenWeapon != -1) weapons += chosenweapon.Name + "  AB: " + CurrentWeaponAttackBonus + " Damage: " + CurrentWeaponDamage; return weapons; }
+            get { string info = ""; if (ChosenWeapon != -1) info += chosenweapon.Name + "  AB: " + CurrentWeaponAttackBonus + " Damage: " + CurrentWeaponDamage; return info; }
         }
         protected string WeaponDamage(int index)
         {
@@ -754,7 +749,7 @@ namespace SWSE_GM_Util.Participant
             // InitRoll, EliminationInit and the undo snapshot are not written, so a loaded
             // participant starts at the default InitRoll of 1 with no undo. Line breaks in notes
             // are stored as "||".
-            XElement result = new XElement("participant",
+            return new XElement("participant",
                 new XElement("name", Name),
                 new XElement("type", (int)this.Type),
                 new XElement("active", Active),
@@ -776,8 +771,6 @@ namespace SWSE_GM_Util.Participant
                 new XElement("chosenweapon", ChosenWeapon),
                 new XElement("speeds", from s in speeds select s.ToXML()),
                 new XElement("notes", Notes.Replace("\r\n", "||")));
-
-            return result;
         }
         internal static Participant FromXML(XElement xml, MainData mainData)
         {

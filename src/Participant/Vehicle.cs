@@ -271,8 +271,8 @@ public class Vehicle : Participant {
     #endregion
 
     #region XML
-    private static Availability GetAvailibilityFromShortString(string p) {
-        switch (p) {
+    private static Availability GetAvailibilityFromShortString(string shortName) {
+        switch (shortName) {
             case "C": return Availability.Common;
             case "L": return Availability.Licensed;
             case "Re": return Availability.Restricted;
@@ -288,7 +288,7 @@ public class Vehicle : Participant {
         return base.ToString() + " " + ClassInfo;
     }
     internal override XElement ToXML() {
-        XElement x = new XElement("vehicle",
+        return new XElement("vehicle",
              base.ToXML(),
              new XElement("cl", CL),
              new XElement("vehicleclassshort", VehicleClass.ShortName),
@@ -310,7 +310,6 @@ public class Vehicle : Participant {
              new XElement("backup", Backup),
              new XElement("fightingspace", FightingSpace),
              new XElement("payload", Payload));
-        return x;
     }
 
     internal static Vehicle FromXML(XElement xml, MainData mainData) {
@@ -392,11 +391,11 @@ public class Vehicle : Participant {
         vehicle.Used = Helpermethods.Convi(SWSE_GM_Util.Helpermethods.GetString(row, 24));
         vehicle.Hyperdrive = Helpermethods.GetString(row, 29);
         vehicle.Backup = Helpermethods.GetString(row, 30);
-        List<SWSE_GM_Util.Equipment.WeaponModel> tempWeapons = new List<SWSE_GM_Util.Equipment.WeaponModel>();
-        SWSE_GM_Util.Equipment.WeaponModel.SSWFromXLS(row, tempWeapons);
-        foreach (SWSE_GM_Util.Equipment.WeaponModel tempmodel in tempWeapons) {
+        List<SWSE_GM_Util.Equipment.WeaponModel> weaponModels = new List<SWSE_GM_Util.Equipment.WeaponModel>();
+        SWSE_GM_Util.Equipment.WeaponModel.SSWFromXLS(row, weaponModels);
+        foreach (SWSE_GM_Util.Equipment.WeaponModel model in weaponModels) {
             // Spreadsheet weapons start with no gunner, so they use the crew quality's attack.
-            vehicle.weapons.Add(new MountedWeapon(new Weapon(tempmodel), null));
+            vehicle.weapons.Add(new MountedWeapon(new Weapon(model), null));
         }
         // The vehicle is only added to VehicleModels; nothing is returned.
         mainData.VehicleModels.Add(vehicle);
