@@ -47,8 +47,8 @@ namespace SWSE_GM_Util
             updating = true;
             //Info
             textBoxName.Text = character.Name;
-            // Only sizes whose Name value is 8 or below are offered in the size list.
-            comboBoxSize.Items.AddRange(MainData.Sizes.Where(s => (int)s.Name <= 8).ToArray());
+            // Only sizes up to plain Colossal are offered in the size list.
+            comboBoxSize.Items.AddRange(MainData.Sizes.Where(s => s.Name <= SWSE_GM_Util.Size.Name.Colossal).ToArray());
             comboBoxSize.SelectedItem = character.Size;
             comboBoxSpieces.Items.AddRange(MainData.Species.ToArray());
             comboBoxSpieces.SelectedItem = character.Species;

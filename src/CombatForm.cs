@@ -166,8 +166,8 @@ namespace SWSE_GM_Util
         /// </summary>
         private void toolStripButtonAddTemplate_Click(object sender, EventArgs e)
         {
-            var af = new AddFromTemplateForm(combat, MainData);
-            af.ShowDialog();
+            var templateForm = new AddFromTemplateForm(combat, MainData);
+            templateForm.ShowDialog();
             UpdateList();
         }
 
@@ -199,8 +199,8 @@ namespace SWSE_GM_Util
 
             // Only the row position is remembered, not the participant. After sorting, the same
             // position is selected again even if a different participant has moved there.
-            int temp = -1;
-            if (listViewCharacters.SelectedIndices.Count > 0) temp = listViewCharacters.SelectedIndices[0];
+            int selectedIndex = -1;
+            if (listViewCharacters.SelectedIndices.Count > 0) selectedIndex = listViewCharacters.SelectedIndices[0];
 
             // Sorting has to happen before the rows are built, because every other handler maps a
             // row index straight to combat.participants[index].
@@ -211,8 +211,8 @@ namespace SWSE_GM_Util
             foreach (var participant in combat.participants)
             {
                 ListViewItem item = new ListViewItem();
-                item.ForeColor = SetForeColor(participant);
-                item.Font = SetFont(item.Font, participant);
+                item.ForeColor = GetForeColor(participant);
+                item.Font = GetFont(item.Font, participant);
                 item.Text = participant.Name;
                 item.SubItems.AddRange(new []{
                     participant.Initiative.ToString(),
@@ -229,20 +229,20 @@ namespace SWSE_GM_Util
             listViewCharacters.EndUpdate();
             updatingList = false;
 
-            if (temp >= 0)
+            if (selectedIndex >= 0)
             {
                 // The remembered position is clamped to the last row when the list has shrunk. For
                 // example, with five rows and index 4 selected, deleting two rows leaves three, so
                 // index 2 is selected. An empty list gives -1 and nothing is selected.
-                if (temp > combat.participants.Count - 1) temp = combat.participants.Count - 1;
-                if (temp != -1) listViewCharacters.Items[temp].Selected = true;
+                if (selectedIndex > combat.participants.Count - 1) selectedIndex = combat.participants.Count - 1;
+                if (selectedIndex != -1) listViewCharacters.Items[selectedIndex].Selected = true;
             }
         }
 
         /// <summary>
-        /// Sets the font type of the list view items. Bold if it is a PC.
+        /// Gets the font type of the list view items. Bold if it is a PC.
         /// </summary>
-        private Font SetFont(Font font, Participant.Participant participant)
+        private Font GetFont(Font font, Participant.Participant participant)
         {
             if (participant.Type == Participant.Type.PC)
                 font = new Font(font, FontStyle.Bold);
@@ -250,18 +250,18 @@ namespace SWSE_GM_Util
         }
 
         /// <summary>
-        /// Set the BackColor to blue of the character who is active.
+        /// Gets the BackColor: blue for the character who is active.
         /// </summary>
-        private Color SetBackColor(int index)
+        private Color GetBackColor(int index)
         {
             return combat.Activecharacter == index ? Color.LightBlue : Color.White;
         }
 
         /// <summary>
-        /// Set the color of the text on the list view depending on condition.
+        /// Gets the color of the text on the list view depending on condition.
         /// If inactive gets gray.
         /// </summary>
-        private Color SetForeColor(Participant.Participant participant)
+        private Color GetForeColor(Participant.Participant participant)
         {
             if (!participant.Active) return Color.Gray;
             // Condition states 0 to 5 map to green, orange or red. Any other state falls through
@@ -393,13 +393,13 @@ namespace SWSE_GM_Util
                 // sheet.
                 if (combat.participants[item.Index].GetType() == typeof(Character))
                 {
-                    var c = new CharacterForm((Character)combat.participants[item.Index], MainData);
-                    c.ShowDialog();
+                    var characterForm = new CharacterForm((Character)combat.participants[item.Index], MainData);
+                    characterForm.ShowDialog();
                 }
                 else if (combat.participants[item.Index].GetType() == typeof(Vehicle))
                 {
-                    var v = new VihicleForm((Vehicle)combat.participants[item.Index], MainData, combat.GetOnlyCharacters());
-                    v.ShowDialog();
+                    var vehicleForm = new VihicleForm((Vehicle)combat.participants[item.Index], MainData, combat.GetOnlyCharacters());
+                    vehicleForm.ShowDialog();
                 }
             }
             UpdateList();
@@ -412,18 +412,18 @@ namespace SWSE_GM_Util
         {
             foreach (ListViewItem item in listViewCharacters.SelectedItems)
             {
-                var p = combat.participants[item.Index];
+                var participant = combat.participants[item.Index];
                 var columns = item.SubItems;
-                item.ForeColor = SetForeColor(p);
+                item.ForeColor = GetForeColor(participant);
 
-                columns[1].Text = p.Initiative.ToString();
-                columns[2].Text = p.CurrentAttackBonus.ToString();
-                columns[3].Text = p.ReflexDefence + "/" + p.FlatFooted;
-                columns[4].Text = p.Condition.GetConditionName;
-                columns[5].Text = p.DamageTreshold.ToString();
-                columns[6].Text = p.HitPoints + "/" + p.BaseHitPoints;
-                columns[7].Text = p.DamageReduction.ToString();
-                columns[8].Text = p.ShieldRating.ToString();
+                columns[1].Text = participant.Initiative.ToString();
+                columns[2].Text = participant.CurrentAttackBonus.ToString();
+                columns[3].Text = participant.ReflexDefence + "/" + participant.FlatFooted;
+                columns[4].Text = participant.Condition.GetConditionName;
+                columns[5].Text = participant.DamageTreshold.ToString();
+                columns[6].Text = participant.HitPoints + "/" + participant.BaseHitPoints;
+                columns[7].Text = participant.DamageReduction.ToString();
+                columns[8].Text = participant.ShieldRating.ToString();
             }
 
             ChangeCalcFields();
@@ -456,9 +456,8 @@ namespace SWSE_GM_Util
         /// </summary>
         private void listViewcharacters_KeyDown(object sender, KeyEventArgs e)
         {
-            // 116 is the key code for F5, and 46 is the key code for Delete.
-            if (e.KeyValue == 116) buttonUpdateList_Click(sender, e);
-            if (e.KeyValue == 46) toolStripButtonDelete_Click(sender, e);
+            if (e.KeyCode == Keys.F5) buttonUpdateList_Click(sender, e);
+            if (e.KeyCode == Keys.Delete) toolStripButtonDelete_Click(sender, e);
         }
         #endregion
 
@@ -485,7 +484,7 @@ namespace SWSE_GM_Util
                 // A leading '*' marks the active participant. It is stripped from every row first,
                 // so only one row ever carries the mark.
                 item.SubItems[0].Text = item.SubItems[0].Text.TrimStart('*');
-                item.BackColor = SetBackColor(item.Index);
+                item.BackColor = GetBackColor(item.Index);
             }
             // -1 means no participant is active, and then no row is marked or selected.
             if (combat.Activecharacter != -1)

@@ -136,7 +136,7 @@ namespace SWSE_GM_Util
         private System.Windows.Forms.Label label94;
         private System.Windows.Forms.Label label16;
         private System.Windows.Forms.TextBox textBoxTrained;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button buttonClose;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Label label102;
         private System.Windows.Forms.TextBox textBoxStartingSkills;
@@ -350,7 +350,7 @@ namespace SWSE_GM_Util
             this.label94 = new System.Windows.Forms.Label();
             this.label16 = new System.Windows.Forms.Label();
             this.textBoxTrained = new System.Windows.Forms.TextBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.buttonClose = new System.Windows.Forms.Button();
             this.panel1 = new System.Windows.Forms.Panel();
             this.label102 = new System.Windows.Forms.Label();
             this.textBoxStartingSkills = new System.Windows.Forms.TextBox();
@@ -1796,22 +1796,22 @@ namespace SWSE_GM_Util
             this.textBoxTrained.TabStop = false;
             this.textBoxTrained.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
-            // button1
+            // buttonClose
             // 
-            this.button1.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.button1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-            this.button1.Location = new System.Drawing.Point(621, 3);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 23);
-            this.button1.TabIndex = 0;
-            this.button1.Tag = "";
-            this.button1.Text = "OK";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.buttonClose_Click);
+            this.buttonClose.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.buttonClose.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.buttonClose.Location = new System.Drawing.Point(621, 3);
+            this.buttonClose.Name = "buttonClose";
+            this.buttonClose.Size = new System.Drawing.Size(75, 23);
+            this.buttonClose.TabIndex = 0;
+            this.buttonClose.Tag = "";
+            this.buttonClose.Text = "OK";
+            this.buttonClose.UseVisualStyleBackColor = true;
+            this.buttonClose.Click += new System.EventHandler(this.buttonClose_Click);
             // 
             // panel1
             // 
-            this.panel1.Controls.Add(this.button1);
+            this.panel1.Controls.Add(this.buttonClose);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.panel1.Location = new System.Drawing.Point(0, 462);
