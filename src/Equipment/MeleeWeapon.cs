@@ -60,7 +60,7 @@ namespace SWSE_GM_Util.Equipment
 		/// Builds a melee weapon from one catalog row; the base fields are read by the weapon
 		/// model's own parser with its flag set to false.
 		/// </summary>
-		internal static new MeleeWeapon FromXLS(DataRow row)
+		internal static MeleeWeapon FromXLS(DataRow row)
 		{
 			// The copy starts with zero extra cost and build DC; the spreadsheet values are filled
 			// in afterwards from columns 12 and 13.
