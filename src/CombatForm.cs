@@ -476,20 +476,18 @@ namespace SWSE_GM_Util
         /// </summary>
         private void SelectActivecharacter()
         {
-            ListViewItem item;
-            foreach (var obj in listViewCharacters.Items)
+            foreach (ListViewItem row in listViewCharacters.Items)
             {
-                item = (ListViewItem)obj;
-                item.Selected = false;
+                row.Selected = false;
                 // A leading '*' marks the active participant. It is stripped from every row first,
                 // so only one row ever carries the mark.
-                item.SubItems[0].Text = item.SubItems[0].Text.TrimStart('*');
-                item.BackColor = GetBackColor(item.Index);
+                row.SubItems[0].Text = row.SubItems[0].Text.TrimStart('*');
+                row.BackColor = GetBackColor(row.Index);
             }
             // -1 means no participant is active, and then no row is marked or selected.
             if (combat.Activecharacter != -1)
             {
-                item = listViewCharacters.Items[combat.Activecharacter];
+                ListViewItem item = listViewCharacters.Items[combat.Activecharacter];
                 item.Selected = true;
                 item.SubItems[0].Text = item.SubItems[0].Text.Insert(0, "*");
             }
